@@ -619,11 +619,15 @@ namespace MuscuPocket
         }
 
         /// <summary>
-        /// Closing the form in any way, including the Close inside fin, runs fin again.
+        /// Closing the form in any way, including the Close inside fin, runs fin again once a plan
+        /// is loaded; without one (no file, a read error) there is no session to save.
         /// </summary>
         private void MainForm_Closing(object sender, CancelEventArgs e)
         {
-            fin();
+            if (heureDebut != DateTime.MinValue)
+            {
+                fin();
+            }
         }
 
         protected override void Dispose(bool disposing)
