@@ -475,10 +475,11 @@ namespace Muscu
 				chemin = dialogue.FileName;
 				// If the file name has more than one dot, the first dot is removed so only the
 				// extension dot remains. Example: "Dos du 12.03.xx.ent" becomes "Dos du
-				// 1203.xx.ent".
-				int point = dialogue.FileName.IndexOf('.');
-				if(point != dialogue.FileName.LastIndexOf('.')) {
-				    chemin = chemin.Remove(point, 1);
+				// 1203.xx.ent". Dots in the folders of the path are left alone.
+				string nomSeul = Path.GetFileName(dialogue.FileName);
+				int point = nomSeul.IndexOf('.');
+				if(point != nomSeul.LastIndexOf('.')) {
+				    chemin = chemin.Remove(chemin.Length - nomSeul.Length + point, 1);
 				}
 			}
 		    return chemin;
@@ -578,7 +579,7 @@ namespace Muscu
 			if (!Directory.Exists(feuille.txbPocketChemin.Text)) {
 				// If the Pocket folder is missing, a MuscuPocket folder is created beside its
 				// parent and nothing is imported this time.
-				string cheminOrigine = feuille.txbPocketChemin.Text.Substring(0, feuille.txbPocketChemin.Text.LastIndexOf("\\"));
+				string cheminOrigine = feuille.txbPocketChemin.Text.Substring(0, feuille.txbPocketChemin.Text.LastIndexOf(Path.DirectorySeparatorChar));
 				if (Directory.Exists(cheminOrigine)) {
 					Directory.CreateDirectory(cheminOrigine + "\\MuscuPocket");
 				}
@@ -606,10 +607,10 @@ namespace Muscu
 					} else if(lecteur.Name == this.entrainementEtat && lecteur.Value == "A valider") {
 					// The reader is closed before the move so the file is no longer open.
 					lecteur.Close();
-					if(File.Exists(nouveauChemin + vieuxChemin.Substring(vieuxChemin.LastIndexOf("\\")))) {
-					    File.Delete(nouveauChemin + vieuxChemin.Substring(vieuxChemin.LastIndexOf("\\")));
+					if(File.Exists(nouveauChemin + vieuxChemin.Substring(vieuxChemin.LastIndexOf(Path.DirectorySeparatorChar)))) {
+					    File.Delete(nouveauChemin + vieuxChemin.Substring(vieuxChemin.LastIndexOf(Path.DirectorySeparatorChar)));
 					}
-					File.Move(vieuxChemin, nouveauChemin + vieuxChemin.Substring(vieuxChemin.LastIndexOf("\\")));
+					File.Move(vieuxChemin, nouveauChemin + vieuxChemin.Substring(vieuxChemin.LastIndexOf(Path.DirectorySeparatorChar)));
 					break;
 				}
 				    }
@@ -755,11 +756,11 @@ namespace Muscu
 		    foreach(Control controle in feuille.gpbMensurations.Controls) {
 			if(controle.Name == nom) {
 			    ArrayList liste = null;
+			    try {
 				// While a new entry is being typed, the comparison is with the last saved entry;
-				// otherwise it is with the first one.
+				// otherwise it is with the first one. With none saved yet there is nothing to show.
 				if(this.mensurationsSaisie) {liste = (ArrayList)this.mensurationsListe[this.mensurationsListe.Count - 1];}
 				else { liste = (ArrayList)this.mensurationsListe[0]; }
-			    try {
 				float result = valeur - float.Parse(liste[compteur].ToString());
 				if (result > 0) {
 				    controle.Text = "+" + string.Format("{0:#0.#}", result);
@@ -1101,9 +1102,9 @@ namespace Muscu
 				    if(compteurFichiers == 1) {
 						enregistreur = new XmlTextWriter(chemin, System.Text.Encoding.UTF8);
 				    } else {
-						// Keeps the leading backslash of the file name, so txbPocketChemin must
-						// not end with a backslash.
-						chemin = feuille.txbPocketChemin.Text + chemin.Substring(chemin.LastIndexOf("\\"));
+						// Keeps the leading directory separator of the file name, so
+						// txbPocketChemin must not end with one.
+						chemin = feuille.txbPocketChemin.Text + chemin.Substring(chemin.LastIndexOf(Path.DirectorySeparatorChar));
 						enregistreur = new XmlTextWriter(chemin, System.Text.Encoding.UTF8);
 				    }
 				    enregistreur.WriteStartDocument();

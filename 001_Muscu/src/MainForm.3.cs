@@ -118,8 +118,8 @@ namespace Muscu
 			if (nomFichier != "")
 			{
 				// This keeps only the folder of the chosen file; for example, "C:\Export\data.txt"
-				// gives "C:\Export". A name with no backslash would make Substring throw.
-				txbPocketChemin.Text = nomFichier.Substring(0, nomFichier.LastIndexOf(@"\"));
+				// gives "C:\Export". A name with no directory separator would make Substring throw.
+				txbPocketChemin.Text = nomFichier.Substring(0, nomFichier.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			}
 		}
 		#endregion
