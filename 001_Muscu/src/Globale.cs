@@ -568,7 +568,8 @@ namespace Muscu
 		/// Fonction : Supprime le noeud sélectionné de la TreeView
 		/// </summary>
 		public void supprimeNoeud(TreeView arbre) {
-			arbre.Nodes.Remove(arbre.SelectedNode);
+			// The node removes itself from its own parent, at any depth of the tree.
+			arbre.SelectedNode.Remove();
 		}
 
 		/// <summary>
