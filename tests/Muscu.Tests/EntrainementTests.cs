@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using Xunit;
@@ -29,6 +30,10 @@ namespace Muscu.Tests
 		{
 			feuille.cboEntrainementGroupe.Text = groupe;
 			feuille.cboEntrainementExercice.Text = exercice;
+			if (feuille.txbEntrainementSeries.Text == "") {
+				// le groupe déjà choisi ne repropose pas son nombre de séries
+				feuille.txbEntrainementSeries.Text = "1";
+			}
 			feuille.cboEntrainementReps.Text = reps;
 			feuille.txbEntrainementPoids.Text = poids;
 			feuille.txbEntrainementPauseSeries.Text = "90";
@@ -78,6 +83,91 @@ namespace Muscu.Tests
 			Assert.Equal("10 X 60 Kgs|10 X 60 Kgs|90", serie.GetAttribute("reps") + "|" + serie.GetAttribute("cible") + "|" + serie.GetAttribute("pause"));
 			Assert.Contains("lundi 14 décembre 2026</span>", File.ReadAllText(Ecran.Dossier + "entrainements/blog/50-2026.html"));
 			feuille.Dispose();
+		}
+
+		[Fact]
+		public void UnSupersetMarqueLesDeuxExercicesSeulementSiValide()
+		{
+			MainForm feuille = Prepare();
+			Planifie(feuille, "Pectoraux", "Développé - Barre", "10", "60", false);
+			List<object> proposes = new List<object>();
+			Func<Form, string, bool> repond(DialogResult reponse) {
+				return (f, texte) => {
+					if (!(f is Superset)) {
+						return false;
+					}
+					proposes.AddRange(Ecran.Champ<ComboBox>(f, "cboListe").Items.Cast<object>());
+					f.DialogResult = reponse;
+					return true;
+				};
+			}
+			feuille.chbEntrainementSuperset.Checked = true;
+			Ecran.Pendant(() => Planifie(feuille, "Pectoraux", "Ecarté - Haltères", "12", "20", false), repond(DialogResult.Cancel));
+			TreeNodeCollection exercices = feuille.trvEntrainementListe.Nodes[0].Nodes;
+			Assert.Equal(new object[] { "Développé - Barre" }, proposes.ToArray());
+			Assert.Equal("Développé - Barre|Ecarté - Haltères", exercices[0].Text + "|" + exercices[1].Text);
+			feuille.chbEntrainementSuperset.Checked = true;
+			Ecran.Pendant(() => Planifie(feuille, "Dos", "Tirage - Barre", "10", "50", false), repond(DialogResult.OK));
+			Assert.Equal("Développé - Barre (Superset)", exercices[0].Text);
+			Assert.Equal("Tirage - Barre (Superset)", feuille.trvEntrainementListe.Nodes[1].Nodes[0].Text);
+			Assert.Equal("Ecarté - Haltères", exercices[1].Text);
+			feuille.Dispose();
+		}
+
+		[Fact]
+		public void AvecLePocketUneCopieVaDansSonDossier()
+		{
+			string pocket = Path.Combine(Path.GetTempPath(), "MuscuPocket");
+			Directory.CreateDirectory(pocket);
+			File.Delete(Path.Combine(pocket, "Pectoraux du 14 décembre 2026.ent"));
+			MainForm feuille = Prepare(pocket);
+			Assert.True(feuille.chbPocket.Checked);
+			Planifie(feuille, "Pectoraux", "Ecarté - Haltères", "12", "20", false);
+			Enregistre(feuille, Ecran.Dossier + "entrainements/Pectoraux du 14 décembre 2026.ent");
+			Assert.Contains("etat=\"A faire\"", File.ReadAllText(Path.Combine(pocket, "Pectoraux du 14 décembre 2026.ent")));
+			feuille.Dispose();
+		}
+
+		[Fact]
+		public void LeBlogRangeLesJoursEtRemplaceLeMemeJour()
+		{
+			MainForm feuille = Prepare();
+			Planifie(feuille, "Pectoraux", "Développé - Barre", "10", "60", false);
+			Blog blog = Ecran.Champ<Blog>(feuille, "_blog");
+			foreach (int jourDuMois in new int[] { 16, 14, 15 }) {
+				feuille.dtpEntrainementDate.Value = new DateTime(2026, 12, jourDuMois);
+				blog.entrainementSauve(feuille);
+			}
+			feuille.dtpEntrainementDate.Value = jour;
+			feuille.chbEntrainementEtat.Checked = true;
+			feuille.txbEntrainementDuree.Text = "45";
+			blog.entrainementSauve(feuille);
+			string page = File.ReadAllText(Ecran.Dossier + "entrainements/blog/50-2026.html");
+			int lundi = page.IndexOf("lundi 14 décembre 2026");
+			Assert.True(lundi < page.IndexOf("mardi 15 décembre 2026") && page.IndexOf("mardi 15") < page.IndexOf("mercredi 16 décembre 2026"));
+			Assert.Equal(lundi, page.LastIndexOf("lundi 14 décembre 2026"));
+			Assert.Contains(" - 45min</span>", page.Substring(lundi, 100));
+			Assert.Equal(2, page.Split(new string[] { "à faire" }, StringSplitOptions.None).Length - 1);
+			Assert.StartsWith("<table class='cadreEntrainement'>", page);
+			Assert.EndsWith("\t\t</td>\n\t</tr>\n</table>\n", page);
+			// la semaine compte à partir du jour de semaine du 1er janvier
+			feuille.dtpEntrainementDate.Value = new DateTime(2026, 12, 20);
+			blog.entrainementSauve(feuille);
+			Assert.True(File.Exists(Ecran.Dossier + "entrainements/blog/51-2026.html"));
+			feuille.Dispose();
+		}
+
+		[Fact]
+		public void SerieCouleurCompareLaSerieFaiteASaCible()
+		{
+			Globale globale = new Globale();
+			Assert.Equal(globale.couleurBleu, globale.SerieCouleur("10", "10"));
+			Assert.Equal(globale.couleurRouge, globale.SerieCouleur("8", "10"));
+			Assert.Equal(globale.couleurVert, globale.SerieCouleur("12", "10"));
+			Assert.Equal(globale.couleurBleu, globale.SerieCouleur("10 X 60 Kgs", "10 X 60 Kgs"));
+			Assert.Equal(globale.couleurRouge, globale.SerieCouleur("10 X 55 Kgs", "10 X 60 Kgs"));
+			Assert.Equal(globale.couleurVert, globale.SerieCouleur("11 X 60 Kgs", "10 X 60 Kgs"));
+			Assert.Equal(globale.couleurJaune, globale.SerieCouleur("12 X 55 Kgs", "10 X 60 Kgs"));
 		}
 	}
 }

@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Muscu.Tests
+{
+	public class ChargementTests
+	{
+		/// <summary>
+		/// Une séance rendue par MuscuPocket, à valider: deux séries faites au-dessus et au-dessous
+		/// de leur cible, une égale.
+		/// </summary>
+		static string SeanceRendue(string jour, string commentaire)
+		{
+			string fichier = Ecran.Dossier + "entrainements/Pectoraux du " + jour + ".ent";
+			File.WriteAllText(fichier, "<?xml version=\"1.0\" encoding=\"utf-8\" standalone=\"yes\"?>\r\n<entrainement>\r\n\t<infos>\r\n"
+				+ "\t\t<info date=\"" + jour + "\" />\r\n\t\t<info etat=\"A valider\" />\r\n\t\t<info periode=\"Force\" />\r\n"
+				+ "\t\t<info travail=\"Classique\" />\r\n\t\t<info duree=\"52\" />\r\n\t\t<info commentaire=\"" + commentaire + "\" />\r\n\t</infos>\r\n"
+				+ "\t<cycle>\r\n\t\t<Pectoraux>\r\n\t\t\t<exercice nom=\"Développé - Barre\" series=\"3\">\r\n"
+				+ "\t\t\t\t<serie reps=\"11 X 60 Kgs\" cible=\"10 X 60 Kgs\" />\r\n\t\t\t\t<serie reps=\"10 X 65 Kgs\" cible=\"10 X 65 Kgs\" />\r\n"
+				+ "\t\t\t\t<serie reps=\"8 X 70 Kgs\" cible=\"10 X 70 Kgs\" />\r\n\t\t\t</exercice>\r\n\t\t</Pectoraux>\r\n\t</cycle>\r\n</entrainement>\r\n");
+			return fichier;
+		}
+
+		static List<string> Ouvre(Action action, string fichier)
+		{
+			return Ecran.Pendant(action, (f, texte) => {
+				if (f is MainForm || f.AcceptButton == null || f.Controls.Count < 10) {
+					return false;
+				}
+				Ecran.Saisit(f, fichier);
+				return true;
+			});
+		}
+
+		static void Charge(MainForm feuille, string fichier)
+		{
+			// l'onglet Entrainement s'ouvre une fois la période choisie
+			feuille.cboEntrainement.SelectedIndex = 0;
+			Ecran.Onglet(feuille, "tabChoix");
+			Ouvre(feuille.btnEntrainementCharger.PerformClick, fichier);
+		}
+
+		[Fact]
+		public void ChargeColoreEtValideUneSeance()
+		{
+			Ecran.DonneesDeTravail();
+			string fichier = SeanceRendue("14 décembre 2026", "Développé - Barre : 11 X 62 Kgs&#xD;&#xA;");
+			MainForm feuille = Ecran.Demarre();
+			Charge(feuille, fichier);
+			TreeNode exercice = feuille.trvEntrainementListe.Nodes[0].Nodes[0];
+			Assert.Equal(new int[] { 1, 4, 2 }, new int[] { exercice.Nodes[0].ImageIndex, exercice.Nodes[1].ImageIndex, exercice.Nodes[2].ImageIndex });
+			Assert.Equal("52", feuille.txbEntrainementDuree.Text);
+			Assert.False(feuille.chbEntrainementEtat.Checked);
+			// la série corrigée à la main reprend sa couleur
+			feuille.trvEntrainementListe.SelectedNode = exercice.Nodes[2];
+			typeof(TreeView).GetMethod("OnAfterLabelEdit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(feuille.trvEntrainementListe, new object[] { new NodeLabelEditEventArgs(exercice.Nodes[2], "10 X 72 Kgs") });
+			Assert.Equal(1, exercice.Nodes[2].ImageIndex);
+			exercice.Nodes[2].Text = "10 X 72 Kgs";
+			feuille.chbEntrainementEtat.Checked = true;
+			List<string> vus = Ecran.Pendant(feuille.btnEntrainementEnregistrer.PerformClick);
+			Assert.Equal(new string[] { "Fichier sauvegardé avec succès", "Désirez vous imprimer l'entrainement" }, vus.ToArray());
+			string enregistre = File.ReadAllText(fichier);
+			Assert.Contains("etat=\"Validé\"", enregistre);
+			Assert.Contains("<serie reps=\"10 X 72 Kgs\" cible=\"10 X 70 Kgs\" />", enregistre);
+			Assert.Contains("<exercice nom=\"Développé - Barre\">11 X 62 Kgs</exercice>", File.ReadAllText(Ecran.Dossier + "Previsions.xml"));
+			Assert.Contains(" - 52min</span>", File.ReadAllText(Ecran.Dossier + "entrainements/blog/50-2026.html"));
+			// rechargée, la séance validée ne se réenregistre plus
+			Charge(feuille, fichier);
+			Assert.True(feuille.chbEntrainementEtat.Checked);
+			Assert.Equal("Nouveau", feuille.btnEntrainementEnregistrer.Text);
+			// un nouveau plan de l'exercice reprend la prévision
+			feuille.btnEntrainementEnregistrer.PerformClick();
+			feuille.cboEntrainement.SelectedIndex = 0;
+			feuille.cboEntrainementTravail.Text = "Classique";
+			feuille.cboEntrainementGroupe.Text = "Pectoraux";
+			feuille.cboEntrainementExercice.Text = "Développé - Barre";
+			Assert.Equal("11", feuille.cboEntrainementReps.Text);
+			Assert.Equal("62", feuille.txbEntrainementPoids.Text);
+			feuille.Dispose();
+		}
+
+		[Fact]
+		public void LesPrevisionsRemplacentLaLigneDeLExerciceEtAjoutentLesNouvelles()
+		{
+			Ecran.DonneesDeTravail();
+			MainForm feuille = Ecran.Demarre();
+			foreach (string jour in new string[] { "14 décembre 2026", "15 décembre 2026" }) {
+				string commentaire = jour.StartsWith("14") ? "Développé - Barre : 11 X 62 Kgs&#xD;&#xA;" : "Ecarté - Haltères : 12 X 20 Kgs&#xD;&#xA;Développé - Barre : 12 X 62 Kgs&#xD;&#xA;Rien";
+				Charge(feuille, SeanceRendue(jour, commentaire));
+				Ecran.Pendant(feuille.btnEntrainementEnregistrer.PerformClick);
+			}
+			string[] lignes = File.ReadAllLines(Ecran.Dossier + "Previsions.xml");
+			Assert.Equal("\t<exercice nom=\"Développé - Barre\">12 X 62 Kgs</exercice>", lignes[2]);
+			Assert.Equal("\t<exercice nom=\"Ecarté - Haltères\">12 X 20 Kgs</exercice>", lignes[3]);
+			Assert.Equal("</previsions>", lignes[4]);
+			Assert.Equal(5, lignes.Length);
+			feuille.Dispose();
+		}
+
+		[Fact]
+		public void UnClicDroitSupprimeLeNoeudApresConfirmation()
+		{
+			Ecran.DonneesDeTravail();
+			MainForm feuille = Ecran.Demarre();
+			Charge(feuille, SeanceRendue("14 décembre 2026", ""));
+			TreeNode exercice = feuille.trvEntrainementListe.Nodes[0].Nodes[0];
+			MethodInfo relache = typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance);
+			MouseEventArgs clicDroit = new MouseEventArgs(MouseButtons.Right, 1, 10, 10, 0);
+			feuille.trvEntrainementListe.SelectedNode = exercice.Nodes[2];
+			List<string> vus = Ecran.Pendant(() => relache.Invoke(feuille.trvEntrainementListe, new object[] { clicDroit }));
+			Assert.Equal(new string[] { "Etes vous sûr de vouloir supprimer le noeud '8 X 70 Kgs'" }, vus.ToArray());
+			Assert.Equal(3, exercice.Nodes.Count);
+			Ecran.Pendant(() => relache.Invoke(feuille.trvEntrainementListe, new object[] { clicDroit }), (f, texte) => {
+				f.DialogResult = DialogResult.Yes;
+				return true;
+			});
+			Assert.Equal(2, exercice.Nodes.Count);
+			feuille.Dispose();
+		}
+	}
+}
