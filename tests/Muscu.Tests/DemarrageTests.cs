@@ -18,5 +18,17 @@ namespace Muscu.Tests
 			Assert.Equal("0", Ecran.Champ<Repartition>(feuille, "_repartition").txbCibleCalories.Text);
 			feuille.Dispose();
 		}
+
+		[Fact]
+		public void EditMontreLesRepetitionsEtLePoids()
+		{
+			Edit edit = new Edit();
+			edit.Tag = "12X50";
+			edit.Show();
+			Application.DoEvents();
+			Assert.Equal("12", Ecran.Champ<TextBox>(edit, "txbReps").Text);
+			Assert.Equal("50", Ecran.Champ<TextBox>(edit, "txbPoids").Text);
+			edit.Dispose();
+		}
 	}
 }

@@ -84,7 +84,7 @@ namespace Muscu.Tests
 		}
 
 		/// <summary>
-		/// Lance le corps d'un test sur un fil d'interface neuf: Application.Exit, que MuscuPocket
+		/// Lance le corps d'un test de MuscuPocket sur un fil d'interface neuf: Application.Exit, qu'il
 		/// appelle en fin de séance, laisse le fil où il a tourné inutilisable pour les suivants.
 		/// </summary>
 		public static void SurFil(Action corps)
@@ -100,6 +100,11 @@ namespace Muscu.Tests
 			fil.SetApartmentState(System.Threading.ApartmentState.STA);
 			fil.Start();
 			fil.Join();
+			// son WM_QUIT va à la fenêtre d'accueil de Mono, qui est à ce fil-ci: une boucle modale
+			// le consomme, sinon la minuterie la ferme
+			Form vide = new Form();
+			Pendant(() => vide.ShowDialog());
+			vide.Dispose();
 			if (erreur != null) {
 				throw new Exception(erreur.Message, erreur);
 			}

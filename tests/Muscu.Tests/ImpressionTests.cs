@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Muscu.Tests
+{
+	public class ImpressionTests
+	{
+		/// <summary>
+		/// Lance l'impression par son bouton; l'aperçu montré est fermé. Rend le document qu'il
+		/// affichait et les textes des fenêtres vues.
+		/// </summary>
+		static PrintDocument Apercu(Button bouton, List<string> vus)
+		{
+			PrintDocument document = null;
+			vus.AddRange(Ecran.Pendant(bouton.PerformClick, (f, texte) => {
+				if (f is PrintPreviewDialog) {
+					document = ((PrintPreviewDialog)f).Document;
+				}
+				return false;
+			}));
+			return document;
+		}
+
+		/// <summary>
+		/// Rend la page du document comme l'aperçu et compte les lignes de pixels encrées entre
+		/// chaque hauteur donnée et la suivante.
+		/// </summary>
+		static int[] Encre(PrintDocument document, List<string> vus, params int[] hauteurs)
+		{
+			PreviewPrintController apercu = new PreviewPrintController();
+			document.PrintController = apercu;
+			vus.AddRange(Ecran.Pendant(document.Print));
+			Bitmap page = new Bitmap(apercu.GetPreviewPageInfo()[0].Image);
+			int[] lignes = new int[hauteurs.Length - 1];
+			for (int bande = 0; bande < lignes.Length; bande++) {
+				for (int y = hauteurs[bande]; y < hauteurs[bande + 1]; y++) {
+					for (int x = 0; x < page.Width; x += 2) {
+						if (page.GetPixel(x, y).GetBrightness() < 0.5) {
+							lignes[bande]++;
+							break;
+						}
+					}
+				}
+			}
+			return lignes;
+		}
+
+		[Fact]
+		public void ApercuDeLEntrainementEtDuMenu()
+		{
+			Ecran.DonneesDeTravail();
+			MainForm feuille = Ecran.Demarre();
+			feuille.dtpEntrainementDate.Value = new DateTime(2026, 12, 14);
+			feuille.cboEntrainement.SelectedIndex = 0;
+			Ecran.Onglet(feuille, "tabChoix");
+			feuille.cboEntrainementTravail.Text = "Classique";
+			feuille.cboEntrainementGroupe.Text = "Pectoraux";
+			feuille.cboEntrainementExercice.Text = "Développé - Barre";
+			feuille.cboEntrainementReps.Text = "10";
+			feuille.txbEntrainementPoids.Text = "60";
+			feuille.btnEntrainementSeriesAjouter.PerformClick();
+			List<string> vus = new List<string>();
+			PrintDocument entrainement = Apercu(feuille.btnEntrainementImprimer, vus);
+			Assert.Equal("Entrainement Pectoraux du 14 décembre 2026", entrainement.DocumentName);
+			// le titre, la durée et le commentaire, puis le groupe, l'exercice et ses trois séries
+			int[] encre = Encre(entrainement, vus, 0, 30, 120, 300, 1000);
+			Assert.True(encre[0] > 15 && encre[1] > 25 && encre[2] > 60 && encre[3] == 0, string.Join(" ", encre));
+
+			Ecran.Onglet(feuille, "tabRepas");
+			feuille.cboRepasCategorie.Text = "Féculents";
+			feuille.cboRepasAliment.Text = "Riz";
+			Ecran.Clique(feuille, "btnRepasAlimentAjouter");
+			vus.Clear();
+			PrintDocument menu = Apercu(feuille.btnRepasImprimer, vus);
+			Assert.StartsWith("Repas du ", menu.DocumentName);
+			// l'aperçu du menu montre les calories de chaque repas en passant
+			Assert.Contains("350", vus);
+			// les nutriments du jour, puis le repas, l'aliment et le total du repas
+			encre = Encre(menu, vus, 0, 30, 120, 300, 1000);
+			Assert.True(encre[0] > 15 && encre[1] > 25 && encre[2] > 40 && encre[3] == 0, string.Join(" ", encre));
+			feuille.Dispose();
+		}
+	}
+}
