@@ -25,23 +25,12 @@ namespace Muscu.Tests
 			return fichier;
 		}
 
-		static List<string> Ouvre(Action action, string fichier)
-		{
-			return Ecran.Pendant(action, (f, texte) => {
-				if (f is MainForm || f.AcceptButton == null || f.Controls.Count < 10) {
-					return false;
-				}
-				Ecran.Saisit(f, fichier);
-				return true;
-			});
-		}
-
 		static void Charge(MainForm feuille, string fichier)
 		{
 			// l'onglet Entrainement s'ouvre une fois la période choisie
 			feuille.cboEntrainement.SelectedIndex = 0;
 			Ecran.Onglet(feuille, "tabChoix");
-			Ouvre(feuille.btnEntrainementCharger.PerformClick, fichier);
+			Ecran.AvecFichier(feuille.btnEntrainementCharger.PerformClick, fichier);
 		}
 
 		[Fact]

@@ -26,13 +26,7 @@ namespace Muscu.Tests
 			Ecran.Onglet(feuille, "tabAdminLogiciel");
 			feuille.chbPocket.Checked = true;
 			Assert.True(feuille.gpbPocket.Enabled);
-			Ecran.Pendant(() => Ecran.Clique(feuille, "btnPocketCherche"), (f, texte) => {
-				if (f is MainForm || f.AcceptButton == null || f.Controls.Count < 10) {
-					return false;
-				}
-				Ecran.Saisit(f, Path.Combine(pocket, "Test.syn"));
-				return true;
-			});
+			Ecran.AvecFichier(() => Ecran.Clique(feuille, "btnPocketCherche"), Path.Combine(pocket, "Test.syn"));
 			Assert.Equal(pocket, feuille.txbPocketChemin.Text);
 			Ecran.Onglet(feuille, "tabInformations");
 			Assert.Contains("<pocket>" + pocket + "</pocket>", File.ReadAllText(Ecran.Dossier + "Parametres.xml"));

@@ -84,6 +84,21 @@ namespace Muscu.Tests
 		}
 
 		/// <summary>
+		/// Lance l'action; la boîte d'ouverture ou de sauvegarde qu'elle montre reçoit le fichier,
+		/// les autres fenêtres sont fermées par OK. Rend les textes des fenêtres vues.
+		/// </summary>
+		public static List<string> AvecFichier(Action action, string fichier)
+		{
+			return Pendant(action, (f, texte) => {
+				if (f.GetType().Name != "DialogForm") {
+					return false;
+				}
+				Saisit(f, fichier);
+				return true;
+			});
+		}
+
+		/// <summary>
 		/// Lance le corps d'un test de MuscuPocket sur un fil d'interface neuf: Application.Exit, qu'il
 		/// appelle en fin de séance, laisse le fil où il a tourné inutilisable pour les suivants.
 		/// </summary>

@@ -42,20 +42,6 @@ namespace Muscu.Tests
 			feuille.btnEntrainementSeriesAjouter.PerformClick();
 		}
 
-		/// <summary>
-		/// Enregistre par le bouton, le fichier nommé dans la boîte de sauvegarde; rend les textes vus.
-		/// </summary>
-		public static List<string> Enregistre(MainForm feuille, string fichier)
-		{
-			return Ecran.Pendant(feuille.btnEntrainementEnregistrer.PerformClick, (f, texte) => {
-				if (f is MainForm || f.AcceptButton == null || f.Controls.Count < 10) {
-					return false;
-				}
-				Ecran.Saisit(f, fichier);
-				return true;
-			});
-		}
-
 		[Fact]
 		public void PlanifieEtEnregistreUnEntrainementAFaire()
 		{
@@ -67,7 +53,7 @@ namespace Muscu.Tests
 			Assert.Equal("Développé - Barre", exercice.Text);
 			Assert.Equal(new string[] { "15 X 20 Kgs", "10 X 60 Kgs", "10 X 65 Kgs", "10 X 70 Kgs" }, Array.ConvertAll(new List<TreeNode>(Ecran.Noeuds(exercice)).ToArray(), n => n.Text));
 			string fichier = Ecran.Dossier + "entrainements/Pectoraux du 14 décembre 2026.ent";
-			List<string> vus = Enregistre(feuille, fichier);
+			List<string> vus = Ecran.AvecFichier(feuille.btnEntrainementEnregistrer.PerformClick, fichier);
 			Assert.Equal(new string[] { "Fichier sauvegardé avec succès", "Désirez vous imprimer l'entrainement" }, vus.GetRange(vus.Count - 2, 2).ToArray());
 			Assert.Empty(feuille.trvEntrainementListe.Nodes);
 			XmlDocument plan = new XmlDocument();
@@ -123,7 +109,7 @@ namespace Muscu.Tests
 			MainForm feuille = Prepare(pocket);
 			Assert.True(feuille.chbPocket.Checked);
 			Planifie(feuille, "Pectoraux", "Ecarté - Haltères", "12", "20", false);
-			Enregistre(feuille, Ecran.Dossier + "entrainements/Pectoraux du 14 décembre 2026.ent");
+			Ecran.AvecFichier(feuille.btnEntrainementEnregistrer.PerformClick, Ecran.Dossier + "entrainements/Pectoraux du 14 décembre 2026.ent");
 			Assert.Contains("etat=\"A faire\"", File.ReadAllText(Path.Combine(pocket, "Pectoraux du 14 décembre 2026.ent")));
 			feuille.Dispose();
 		}

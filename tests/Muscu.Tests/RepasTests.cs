@@ -26,17 +26,6 @@ namespace Muscu.Tests
 			Ecran.Clique(feuille, "btnRepasAlimentAjouter");
 		}
 
-		static List<string> Fichier(MainForm feuille, Action action, string fichier)
-		{
-			return Ecran.Pendant(action, (f, texte) => {
-				if (f is MainForm || f.AcceptButton == null || f.Controls.Count < 10) {
-					return false;
-				}
-				Ecran.Saisit(f, fichier);
-				return true;
-			});
-		}
-
 		[Fact]
 		public void ComposeEnregistreEtRechargeUnMenu()
 		{
@@ -50,12 +39,12 @@ namespace Muscu.Tests
 			Ajoute(feuille, "Dîner", "100");
 			Assert.Equal("Riz 150 g", feuille.trvRepasListe.Nodes[0].Nodes[0].Text);
 			Assert.Equal("875,00|17,50|192,50|2,50", feuille.trvRepasListe.Tag);
-			List<string> vus = Fichier(feuille, feuille.btnRepasEnregistrer.PerformClick, Ecran.Dossier + "repas/Menu du 14 déc. 2026.rep");
+			List<string> vus = Ecran.AvecFichier(feuille.btnRepasEnregistrer.PerformClick, Ecran.Dossier + "repas/Menu du 14 déc. 2026.rep");
 			Assert.Equal(new string[] { "Fichier sauvegardé avec succès", "Désirez vous imprimer le menu" }, vus.GetRange(1, 2).ToArray());
 			// le point de "déc." est retiré du nom pour ne garder que celui de l'extension
 			string fichier = Ecran.Dossier + "repas/Menu du 14 déc 2026.rep";
 			Assert.Contains("<repas nom=\"Dîner\" nutriments=\"350|7|77|1\">", File.ReadAllText(fichier));
-			Fichier(feuille, feuille.btnRepasCharger.PerformClick, fichier);
+			Ecran.AvecFichier(feuille.btnRepasCharger.PerformClick, fichier);
 			Assert.Equal("Nouveau", feuille.btnRepasCharger.Text);
 			Assert.Equal("Déjeuner|Dîner", feuille.trvRepasListe.Nodes[0].Text + "|" + feuille.trvRepasListe.Nodes[1].Text);
 			Assert.Equal("525|10,5|115,5|1,5", feuille.trvRepasListe.Nodes[0].Nodes[0].Tag);
