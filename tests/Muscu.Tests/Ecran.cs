@@ -56,8 +56,6 @@ namespace Muscu.Tests
 					}
 				}
 			};
-			// une fin de séance de MuscuPocket laisse un WM_QUIT qui fermerait la prochaine boucle modale
-			Application.DoEvents();
 			minuterie.Start();
 			try {
 				action();
