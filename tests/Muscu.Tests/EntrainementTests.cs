@@ -15,7 +15,7 @@ namespace Muscu.Tests
 		/// <summary>
 		/// Prépare l'onglet Entrainement du 14 décembre 2026 pour la période Force.
 		/// </summary>
-		static MainForm Prepare(string pocket = "")
+		internal static MainForm Prepare(string pocket = "")
 		{
 			Ecran.DonneesDeTravail(pocket);
 			MainForm feuille = Ecran.Demarre();
@@ -26,7 +26,7 @@ namespace Muscu.Tests
 			return feuille;
 		}
 
-		static void Planifie(MainForm feuille, string groupe, string exercice, string reps, string poids, bool echauffement)
+		internal static void Planifie(MainForm feuille, string groupe, string exercice, string reps, string poids, bool echauffement)
 		{
 			feuille.cboEntrainementGroupe.Text = groupe;
 			feuille.cboEntrainementExercice.Text = exercice;

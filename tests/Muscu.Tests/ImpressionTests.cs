@@ -52,17 +52,8 @@ namespace Muscu.Tests
 		[Fact]
 		public void ApercuDeLEntrainementEtDuMenu()
 		{
-			Ecran.DonneesDeTravail();
-			MainForm feuille = Ecran.Demarre();
-			feuille.dtpEntrainementDate.Value = new DateTime(2026, 12, 14);
-			feuille.cboEntrainement.SelectedIndex = 0;
-			Ecran.Onglet(feuille, "tabChoix");
-			feuille.cboEntrainementTravail.Text = "Classique";
-			feuille.cboEntrainementGroupe.Text = "Pectoraux";
-			feuille.cboEntrainementExercice.Text = "Développé - Barre";
-			feuille.cboEntrainementReps.Text = "10";
-			feuille.txbEntrainementPoids.Text = "60";
-			feuille.btnEntrainementSeriesAjouter.PerformClick();
+			MainForm feuille = EntrainementTests.Prepare();
+			EntrainementTests.Planifie(feuille, "Pectoraux", "Développé - Barre", "10", "60", false);
 			List<string> vus = new List<string>();
 			PrintDocument entrainement = Apercu(feuille.btnEntrainementImprimer, vus);
 			Assert.Equal("Entrainement Pectoraux du 14 décembre 2026", entrainement.DocumentName);
