@@ -123,13 +123,6 @@ namespace Muscu.Tests
 			}
 		}
 
-		public static IEnumerable<TreeNode> Noeuds(TreeNode parent)
-		{
-			foreach (TreeNode noeud in parent.Nodes) {
-				yield return noeud;
-			}
-		}
-
 		public static T Champ<T>(object objet, string nom)
 		{
 			return (T)objet.GetType().GetField(nom, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(objet);

@@ -51,7 +51,7 @@ namespace Muscu.Tests
 			TreeNode exercice = feuille.trvEntrainementListe.Nodes[0].Nodes[0];
 			Assert.Equal("Pectoraux", feuille.trvEntrainementListe.Nodes[0].Text);
 			Assert.Equal("Développé - Barre", exercice.Text);
-			Assert.Equal(new string[] { "15 X 20 Kgs", "10 X 60 Kgs", "10 X 65 Kgs", "10 X 70 Kgs" }, Array.ConvertAll(new List<TreeNode>(Ecran.Noeuds(exercice)).ToArray(), n => n.Text));
+			Assert.Equal(new string[] { "15 X 20 Kgs", "10 X 60 Kgs", "10 X 65 Kgs", "10 X 70 Kgs" }, exercice.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
 			string fichier = Ecran.Dossier + "entrainements/Pectoraux du 14 décembre 2026.ent";
 			List<string> vus = Ecran.AvecFichier(feuille.btnEntrainementEnregistrer.PerformClick, fichier);
 			Assert.Equal(new string[] { "Fichier sauvegardé avec succès", "Désirez vous imprimer l'entrainement" }, vus.GetRange(vus.Count - 2, 2).ToArray());
