@@ -1103,9 +1103,9 @@ namespace Muscu
 				    if(compteurFichiers == 1) {
 						enregistreur = new XmlTextWriter(chemin, System.Text.Encoding.UTF8);
 				    } else {
-						// Keeps the leading directory separator of the file name, so
-						// txbPocketChemin must not end with one.
-						chemin = feuille.txbPocketChemin.Text + chemin.Substring(chemin.LastIndexOf(Path.DirectorySeparatorChar));
+						// Keeps the leading separator of the file name (the last backslash or
+						// directory separator), so txbPocketChemin must not end with one.
+						chemin = feuille.txbPocketChemin.Text + chemin.Substring(chemin.LastIndexOfAny(new char[] {'\\', Path.DirectorySeparatorChar}));
 						enregistreur = new XmlTextWriter(chemin, System.Text.Encoding.UTF8);
 				    }
 				    enregistreur.WriteStartDocument();

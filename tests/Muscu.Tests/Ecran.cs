@@ -67,13 +67,13 @@ namespace Muscu.Tests
 		}
 
 		/// <summary>
-		/// Répond à une boîte de saisie ou de fichier: écrit le texte dans sa zone, puis valide par
-		/// son bouton d'acceptation comme le ferait l'utilisateur.
+		/// Répond à une boîte de saisie ou de fichier: écrit le texte dans sa zone (sans texte, garde
+		/// ce qu'elle propose), puis valide par son bouton d'acceptation comme le ferait l'utilisateur.
 		/// </summary>
 		public static void Saisit(Form feuille, string texte)
 		{
 			foreach (Control controle in feuille.Controls) {
-				if ((controle is TextBox || controle is ComboBox) && controle.TabIndex <= 1 && controle.Enabled) {
+				if (texte != null && (controle is TextBox || controle is ComboBox) && controle.TabIndex <= 1 && controle.Enabled) {
 					controle.Text = texte;
 					break;
 				}

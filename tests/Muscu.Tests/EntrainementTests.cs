@@ -109,7 +109,10 @@ namespace Muscu.Tests
 			MainForm feuille = Prepare(pocket);
 			Assert.True(feuille.chbPocket.Checked);
 			Planifie(feuille, "Pectoraux", "Ecarté - Haltères", "12", "20", false);
-			Ecran.AvecFichier(feuille.btnEntrainementEnregistrer.PerformClick, Ecran.Dossier + "entrainements/Pectoraux du 14 décembre 2026.ent");
+			// le nom et le dossier proposés sont gardés: Mono rend ".../entrainements\Pectoraux du ..."
+			List<string> vus = Ecran.AvecFichier(feuille.btnEntrainementEnregistrer.PerformClick, null);
+			Assert.Equal("Fichier sauvegardé avec succès", vus[1]);
+			Assert.True(File.Exists(Ecran.Dossier + "entrainements/Pectoraux du 14 décembre 2026.ent"));
 			Assert.Contains("etat=\"A faire\"", File.ReadAllText(Path.Combine(pocket, "Pectoraux du 14 décembre 2026.ent")));
 			feuille.Dispose();
 		}
