@@ -151,7 +151,6 @@ namespace Muscu
                     li.SetFont(new Font("Arial", 12, FontStyle.Underline));
                     gt = _noeuds.Nodes[i].Tag.ToString().Split('|');
                     li.Draw("Nutriments -> Cal : " + gt[0] + "  P : " + gt[1] + "  G : " + gt[2] + "  L : " + gt[3], new Point(20, positionAffichage));
-                    MessageBox.Show(gt[0]);
                 }
 
                // This adds 30 units of space after each day, whether or not a totals line was

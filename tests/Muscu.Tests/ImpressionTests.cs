@@ -50,29 +50,32 @@ namespace Muscu.Tests
 		}
 
 		[Fact]
-		public void ApercuDeLEntrainementEtDuMenu()
+		public void ApercuDuMenuEtDeLEntrainement()
 		{
 			MainForm feuille = EntrainementTests.Prepare();
 			EntrainementTests.Planifie(feuille, "Pectoraux", "Développé - Barre", "10", "60", false);
+			Ecran.Onglet(feuille, "tabRepas");
+			foreach (string repas in new string[] { "Déjeuner", "Dîner" }) {
+				feuille.cboRepasEnCours.Text = repas;
+				feuille.cboRepasCategorie.Text = "Féculents";
+				feuille.cboRepasAliment.Text = "Riz";
+				Ecran.Clique(feuille, "btnRepasAlimentAjouter");
+			}
+			// le premier aperçu du programme, une journée de deux repas: aucune autre fenêtre
 			List<string> vus = new List<string>();
+			PrintDocument menu = Apercu(feuille.btnRepasImprimer, vus);
+			Assert.StartsWith("Repas du ", menu.DocumentName);
+			// les nutriments du jour, puis chaque repas avec son aliment et son total
+			int[] encre = Encre(menu, vus, 0, 30, 150, 250, 350, 1000);
+			Assert.True(encre[0] > 15 && encre[1] > 25 && encre[2] > 30 && encre[3] > 25 && encre[4] == 0, string.Join(" ", encre));
+			Assert.Single(vus);
+
+			Ecran.Onglet(feuille, "tabChoix");
 			PrintDocument entrainement = Apercu(feuille.btnEntrainementImprimer, vus);
 			Assert.Equal("Entrainement Pectoraux du 14 décembre 2026", entrainement.DocumentName);
 			// le titre, la durée et le commentaire, puis le groupe, l'exercice et ses trois séries
-			int[] encre = Encre(entrainement, vus, 0, 30, 120, 300, 1000);
+			encre = Encre(entrainement, vus, 0, 30, 120, 300, 1000);
 			Assert.True(encre[0] > 15 && encre[1] > 25 && encre[2] > 60 && encre[3] == 0, string.Join(" ", encre));
-
-			Ecran.Onglet(feuille, "tabRepas");
-			feuille.cboRepasCategorie.Text = "Féculents";
-			feuille.cboRepasAliment.Text = "Riz";
-			Ecran.Clique(feuille, "btnRepasAlimentAjouter");
-			vus.Clear();
-			PrintDocument menu = Apercu(feuille.btnRepasImprimer, vus);
-			Assert.StartsWith("Repas du ", menu.DocumentName);
-			// l'aperçu du menu montre les calories de chaque repas en passant
-			Assert.Contains("350", vus);
-			// les nutriments du jour, puis le repas, l'aliment et le total du repas
-			encre = Encre(menu, vus, 0, 30, 120, 300, 1000);
-			Assert.True(encre[0] > 15 && encre[1] > 25 && encre[2] > 40 && encre[3] == 0, string.Join(" ", encre));
 			feuille.Dispose();
 		}
 	}
