@@ -129,10 +129,9 @@ namespace Muscu
 			{
 				debutSemaine = 7;
 			}
-			// Example: if 1 January is a Wednesday (3), day 9 gives 1 and day 10 gives 2. Division
-			// truncates toward zero, so when 1 January is a Sunday (7), days 1 to 13 are all week
-			// 1.
-			int semaine = ((date.DayOfYear - debutSemaine) / 7) + 1;
+			// Weeks run Monday to Sunday, the first one from 1 January. Example: if 1 January is a
+			// Wednesday (3), days 1 to 5 are week 1 and Monday, day 6, starts week 2.
+			int semaine = ((date.DayOfYear + debutSemaine - 2) / 7) + 1;
 			return semaine;
 		}
 		
@@ -265,6 +264,12 @@ namespace Muscu
 							enregistreur.WriteLine(tabs + tabs + tabs + tabs + tabs + tab + "<td class='tableauEntrainementExercice'>");
 							enregistreur.WriteLine(tabs + tabs + tabs + tabs + tabs + tabs + noeud.Text);
 							enregistreur.WriteLine(tabs + tabs + tabs + tabs + tabs + tab + "</td>");
+							// The only exercise of its group is also the last one.
+							if (compteur == noeudsCollection.Count - 1)
+							{
+								enregistreur.WriteLine(tabs + tabs + tabs + tabs + tabs + "</tr>");
+								blogFin = true;
+							}
 						}
 						else if (compteur == noeudsCollection.Count - 1)
 						{
@@ -308,6 +313,12 @@ namespace Muscu
 							blogSeries = blogSeries + tabs + tabs + tabs + tabs + tabs + tab + "<td>\n";
 							blogSeries = blogSeries + tabs + tabs + tabs + tabs + tabs + tabs + "<ul>\n";
 							blogSeries = blogSeries + tabs + tabs + tabs + tabs + tabs + tabs + tab + "<li><span style='color: " + couleur + "'>" + noeud.Text + "</span></li>\n";
+							// A single set closes its list at once.
+							if (compteur == noeudsCollection.Count - 1)
+							{
+								blogSeries = blogSeries + tabs + tabs + tabs + tabs + tabs + tabs + "</ul>\n";
+								blogSeries = blogSeries + tabs + tabs + tabs + tabs + tabs + tab + "</td>\n";
+							}
 						}
 						else if (compteur == noeudsCollection.Count - 1)
 						{
@@ -320,12 +331,14 @@ namespace Muscu
 							blogSeries = blogSeries + tabs + tabs + tabs + tabs + tabs + tabs + tab + "<li><span style='color: " + couleur + "'>" + noeud.Text + "</span></li>\n";
 						}
 						// The buffer is flushed only after the last exercise (blogFin) and at the
-						// last set of its collection.
+						// last set of its collection, then emptied for the next group.
 						if (blogFin && compteur == noeudsCollection.Count - 1)
 						{
 							enregistreur.WriteLine(tabs + tabs + tabs + tabs + tabs + "<tr>");
 							enregistreur.Write(blogSeries);
 							enregistreur.WriteLine(tabs + tabs + tabs + tabs + tabs + "</tr>");
+							blogSeries = "";
+							blogFin = false;
 						}
 					}
 				}
@@ -361,6 +374,13 @@ namespace Muscu
 						enregistreur.WriteLine(tabs + tabs + tabs + tabs + tabs + tab + "<td>");
 						enregistreur.WriteLine(tabs + tabs + tabs + tabs + tabs + tabs + "<ul>");
 						enregistreur.WriteLine(tabs + tabs + tabs + tabs + tabs + tabs + tab + "<li><span style='color: " + couleur + "'>" + noeud.Text + "</span></li>");
+						// A single set closes its list and row at once.
+						if (compteur == noeudsCollection.Count - 1)
+						{
+							enregistreur.WriteLine(tabs + tabs + tabs + tabs + tabs + tabs + "</ul>");
+							enregistreur.WriteLine(tabs + tabs + tabs + tabs + tabs + tab + "</td>");
+							enregistreur.WriteLine(tabs + tabs + tabs + tabs + tabs + "</tr>");
+						}
 					}
 					else if (compteur == noeudsCollection.Count - 1)
 					{

@@ -28,6 +28,12 @@ namespace Muscu
 			txbPoids.Text = donnes[1];
 		}
 		
+		void BtnValiderClick(object sender, EventArgs e)
+		{
+			// The edited values go back into Tag in the same form, for the caller to read.
+			this.Tag = txbReps.Text + "X" + txbPoids.Text;
+		}
+		
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components != null) {
@@ -53,6 +59,7 @@ namespace Muscu
 			this.btnAnnuler.Size = new System.Drawing.Size(55, 20);
 			this.btnAnnuler.TabIndex = 0;
 			this.btnAnnuler.Text = "Annuler";
+			this.btnAnnuler.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.btnAnnuler.UseVisualStyleBackColor = true;
 			// 
 			// btnValider
@@ -62,6 +69,8 @@ namespace Muscu
 			this.btnValider.Size = new System.Drawing.Size(65, 20);
 			this.btnValider.TabIndex = 1;
 			this.btnValider.Text = "Valider";
+			this.btnValider.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.btnValider.Click += new System.EventHandler(this.BtnValiderClick);
 			this.btnValider.UseVisualStyleBackColor = true;
 			// 
 			// txbPoids

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Collections;
 using System.Drawing;
+using System.Security;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -351,7 +352,7 @@ namespace Muscu
 		    } catch (Exception erreur) {
 			    MessageBox.Show("Erreur dans la fonction 'AlimentsSauve' : \n\r" + erreur.Message);
 		    } finally {
-			path.Close();
+			if(path != null) {path.Close();}
 		    }
 		}
 
@@ -903,7 +904,7 @@ namespace Muscu
 		    } catch (Exception erreur) {
 				MessageBox.Show("Erreur dans la fonction 'MensurationsSauve' : \n\r" + erreur.Message);
 		    } finally {
-				path.Close();
+				if(path != null) {path.Close();}
 		    }
 		}
 
@@ -919,11 +920,13 @@ namespace Muscu
 		/// <param name="valeur">Valeur de l'attribut</param>
 		private void AttributCharge(TreeNode noeud, string propriete, string valeur) {
 		    // Series reps and names go to the node Text, while targets, nutrients and forecasts go
-		    // to the Tag.
+		    // to the Tag. A pause is added after them as "-pause", the form NoeudsSauve splits.
 		    if(propriete == this.entrainementReps || propriete == this.nom) {
 			noeud.Text = valeur;
 		    } else if(propriete == this.entrainementCible || propriete == this.menuNutriments || propriete == this.entrainementCible || propriete == this.entrainementPrevision) {
 			noeud.Tag = valeur;
+		    } else if(propriete == this.entrainementPause) {
+			noeud.Tag = noeud.Tag + "-" + valeur;
 		    }
 		}
 
@@ -1315,7 +1318,7 @@ namespace Muscu
 		/// <param name="texte">Chaine sur laquelle identifier les données</param>
 		private void PrevisionsSauve(string texte) {
 		    // The comment text is expected to hold one "exercise: forecast" pair per line. A line
-		    // without ':' makes exercices[1] throw.
+		    // without ':' is no forecast and is skipped.
 		    texte = texte.Replace("\r\n", "|");
 		    string[] contenus = texte.Split('|');
 		    string[] exercices;
@@ -1324,15 +1327,15 @@ namespace Muscu
 		    
 		    string ligne = original.ReadLine();
 		    while (ligne != null) {
-			// The last element of contenus is never processed. A comment that does not end in a
-			// newline loses its final "exercise: forecast" pair.
-			for(int compte=0; compte<contenus.Length-1; compte+=1) {
-			    if(contenus[compte] != "") {
+			// The last element of contenus is processed too, so a comment that does not end in a
+			// newline keeps its final "exercise: forecast" pair.
+			for(int compte=0; compte<contenus.Length; compte+=1) {
+			    if(contenus[compte].IndexOf(':') != -1) {
 				exercices = contenus[compte].Split(':');
-				// A line matches when it contains the exercise name anywhere. One name that is a
-				// substring of another can therefore replace the wrong line.
-				if(ligne.IndexOf(exercices[0].Trim(' ')) != -1) {
-				    ligne = "\t<exercice nom=\"" + exercices[0].Trim(' ') + "\">" + exercices[1].Trim(' ') + "</exercice>";
+				// A line matches only on its whole nom attribute, so a name inside a longer one
+				// does not replace that line. Names and forecasts are escaped for the XML.
+				if(ligne.IndexOf("nom=\"" + SecurityElement.Escape(exercices[0].Trim(' ')) + "\"") != -1) {
+				    ligne = "\t<exercice nom=\"" + SecurityElement.Escape(exercices[0].Trim(' ')) + "\">" + SecurityElement.Escape(exercices[1].Trim(' ')) + "</exercice>";
 				    contenus[compte] = "";
 				    break;
 				}
@@ -1342,10 +1345,10 @@ namespace Muscu
 			// exactly "</previsions>" with no indentation. Any other form means they are never
 			// written.
 			if(ligne == "</previsions>") {
-			    for(int compte=0; compte<contenus.Length-1; compte+=1) {
-				if(contenus[compte] != "") {
+			    for(int compte=0; compte<contenus.Length; compte+=1) {
+				if(contenus[compte].IndexOf(':') != -1) {
 				    exercices = contenus[compte].Split(':');
-				    copie.WriteLine("\t<exercice nom=\"" + exercices[0].Trim(' ') + "\">" + exercices[1].Trim(' ') + "</exercice>");
+				    copie.WriteLine("\t<exercice nom=\"" + SecurityElement.Escape(exercices[0].Trim(' ')) + "\">" + SecurityElement.Escape(exercices[1].Trim(' ')) + "</exercice>");
 				}
 			    }
 			}
@@ -1438,6 +1441,8 @@ namespace Muscu
 		/// Fonction : Défini la couleur à utiliser pour les reps à afficher dans l'arbre
 		/// </summary>
 		public int SerieCouleur(string texte, string tag) {
+		    // Only the target is compared, not the "-pause" that may follow it.
+		    tag = tag.Split('-')[0];
 		    // Blue is the default result; it also applies when the 'X' branch finds both parts
 		    // equal.
 		    int couleur = this.couleurBleu;
@@ -2032,7 +2037,7 @@ namespace Muscu
 		    } catch (Exception erreur) {
 				MessageBox.Show("Erreur dans la fonction 'ParametresSauve' : \n\r" + erreur.Message);
 		    } finally {
-			    path.Close();
+			    if(path != null) {path.Close();}
 		    }
 		}
 	}

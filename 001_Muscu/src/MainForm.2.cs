@@ -397,11 +397,11 @@ namespace Muscu
 			_globale.prevision = _globale.PrevisionCharge(this.cboEntrainementExercice.Text);
 			if (_globale.prevision != "")
 			{
-				// The forecast is split on spaces. The first token goes to reps, and when there is
-				// more than one token the third token goes to weight.
+				// The forecast is split on spaces. The first token goes to reps, and when there are
+				// at least three tokens ("reps X weight") the third token goes to weight.
 				string[] element = this._globale.prevision.Split(' ');
 				this.cboEntrainementReps.Text = element[0];
-				if (element.Length > 1)
+				if (element.Length > 2)
 				{
 					txbEntrainementPoids.Text = element[2];
 				}

@@ -16,6 +16,8 @@ namespace Muscu
         //variables participant à l'aperçu et l'impression
         private int _currentPrintPage = 1;
         private int _maxPage = 1;
+        //hauteur, comptée depuis le haut de la première page, où commence la page en cours
+        private int _hautPage = 0;
 
         //construction du document avec remplissage des divers variables à imprimer
         public Impression(TreeView noeuds, string titre, bool entrainement, string commentaire, string duree)
@@ -55,8 +57,7 @@ namespace Muscu
         //début d'impression
         void prDoc_BeginPrint(object sender, PrintEventArgs e)
         {
-            // This handler never changes HasMorePages, so each print or preview produces a single
-            // page. Content beyond the bottom margin is cut off rather than moved to a new page.
+            // Content beyond the bottom margin is moved to a new page by prDoc_PrintPage.
             _maxPage = 1;
             _printAction = e.PrintAction;
         }
@@ -71,13 +72,12 @@ namespace Muscu
             if (_currentPrintPage == 1)
             {
                 PrintTitle(e.Graphics, e.MarginBounds);
-
-                //écart après le titre
-                positionAffichage += 60;
             }
+            //écart après le titre: les positions sont comptées comme sur la première page
+            positionAffichage += 60;
 
             //l'instance de la classe Ligne pour imprimer le concentré de valeur
-            LigneImpression li = new LigneImpression(new Font("Arial", 14, FontStyle.Bold), e.Graphics);
+            LigneImpression li = new LigneImpression(new Font("Arial", 14, FontStyle.Bold), e.Graphics, _hautPage, e.MarginBounds.Height);
 
             int i, j, k;
             string[] tab;
@@ -157,12 +157,22 @@ namespace Muscu
                // printed.
                positionAffichage += 30;
             }
+
+            // The lines past the bottom margin go on the next page, which starts at the first of
+            // them.
+            if (li.Suite != -1)
+            {
+                _hautPage = li.Suite;
+                _currentPrintPage++;
+                e.HasMorePages = true;
+            }
         }
 
         //fin d'impression
         void prDoc_EndPrint(object sender, PrintEventArgs e)
         {
             _currentPrintPage = 1;
+            _hautPage = 0;
         }
 
         //Paramètres des pages
@@ -198,22 +208,44 @@ namespace Muscu
             private Graphics _gfx;
             private Point _point = Point.Empty;
             private Brush _brush = Brushes.Black;
+            //la page montre les positions de _haut à _haut + _hauteur
+            private int _haut;
+            private int _hauteur;
+            //position de la première ligne qui n'a pas tenu sur la page, -1 si toutes y tiennent
+            public int Suite = -1;
 
-            public LigneImpression(Font font, Graphics gfx)
+            public LigneImpression(Font font, Graphics gfx, int haut, int hauteur)
             {
                 _font = font;
                 _gfx = gfx;
+                _haut = haut;
+                _hauteur = hauteur;
             }
 
             public void Draw(string texte, Point start)
             {
-                _point = start;
+                // Only the lines of this page are drawn, moved up by its top. The first line that
+                // passes the bottom margin is where the next page starts.
+                if (start.Y < _haut)
+                {
+                    return;
+                }
+                if (start.Y - _haut + _font.GetHeight(_gfx) > _hauteur)
+                {
+                    if (Suite == -1)
+                    {
+                        Suite = start.Y;
+                    }
+                    return;
+                }
+                _point = new Point(start.X, start.Y - _haut);
                 DrawSub(texte, 0);
             }
 
 
             public void SetFont(Font font)
             {
+                _font.Dispose();
                 _font = font;
             }
 

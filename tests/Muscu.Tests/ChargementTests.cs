@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml;
 using Xunit;
 
 namespace Muscu.Tests
@@ -56,7 +57,7 @@ namespace Muscu.Tests
 			Assert.Contains("etat=\"Validé\"", enregistre);
 			Assert.Contains("<serie reps=\"10 X 72 Kgs\" cible=\"10 X 70 Kgs\" />", enregistre);
 			Assert.Contains("<exercice nom=\"Développé - Barre\">11 X 62 Kgs</exercice>", File.ReadAllText(Ecran.Dossier + "Previsions.xml"));
-			Assert.Contains(" - 52min</span>", File.ReadAllText(Ecran.Dossier + "entrainements/blog/50-2026.html"));
+			Assert.Contains(" - 52min</span>", File.ReadAllText(Ecran.Dossier + "entrainements/blog/51-2026.html"));
 			// rechargée, la séance validée ne se réenregistre plus
 			Charge(feuille, fichier);
 			Assert.True(feuille.chbEntrainementEtat.Checked);
@@ -77,16 +78,43 @@ namespace Muscu.Tests
 		{
 			Ecran.DonneesDeTravail();
 			MainForm feuille = Ecran.Demarre();
+			List<string> vus = new List<string>();
 			foreach (string jour in new string[] { "14 décembre 2026", "15 décembre 2026" }) {
-				string commentaire = jour.StartsWith("14") ? "Développé - Barre : 11 X 62 Kgs&#xD;&#xA;" : "Ecarté - Haltères : 12 X 20 Kgs&#xD;&#xA;Développé - Barre : 12 X 62 Kgs&#xD;&#xA;Rien";
+				// une ligne sans ':' n'est pas une prévision, la dernière ligne n'a pas de retour
+				string commentaire = jour.StartsWith("14") ? "Développé - Barre (Superset) : 11 X 62 Kgs&#xD;&#xA;"
+					: "Ecarté - Haltères : 12 X 20 Kgs&#xD;&#xA;Bonne séance&#xD;&#xA;Tirage - Barre : 8 reps&#xD;&#xA;Développé - Barre : 12 X 62 Kgs";
 				Charge(feuille, SeanceRendue(jour, commentaire));
-				Ecran.Pendant(feuille.btnEntrainementEnregistrer.PerformClick);
+				vus.AddRange(Ecran.Pendant(feuille.btnEntrainementEnregistrer.PerformClick));
 			}
+			Assert.DoesNotContain(vus, texte => texte.StartsWith("Erreur"));
+			Assert.Contains("<serie reps=\"8 X 70 Kgs\" cible=\"10 X 70 Kgs\" />", File.ReadAllText(Ecran.Dossier + "entrainements/Pectoraux du 15 décembre 2026.ent"));
 			string[] lignes = File.ReadAllLines(Ecran.Dossier + "Previsions.xml");
-			Assert.Equal("\t<exercice nom=\"Développé - Barre\">12 X 62 Kgs</exercice>", lignes[2]);
+			Assert.Equal("\t<exercice nom=\"Développé - Barre (Superset)\">11 X 62 Kgs</exercice>", lignes[2]);
 			Assert.Equal("\t<exercice nom=\"Ecarté - Haltères\">12 X 20 Kgs</exercice>", lignes[3]);
-			Assert.Equal("</previsions>", lignes[4]);
-			Assert.Equal(5, lignes.Length);
+			Assert.Equal("\t<exercice nom=\"Tirage - Barre\">8 reps</exercice>", lignes[4]);
+			Assert.Equal("\t<exercice nom=\"Développé - Barre\">12 X 62 Kgs</exercice>", lignes[5]);
+			Assert.Equal("</previsions>", lignes[6]);
+			// une prévision sans poids ne propose que les répétitions
+			feuille.cboEntrainementGroupe.Text = "Dos";
+			feuille.cboEntrainementExercice.Text = "Tirage - Barre";
+			Assert.Equal("8", feuille.cboEntrainementReps.Text);
+			feuille.Dispose();
+		}
+
+		[Fact]
+		public void UnPlanRechargeGardeSesPauses()
+		{
+			MainForm feuille = EntrainementTests.Prepare();
+			EntrainementTests.Planifie(feuille, "Pectoraux", "Développé - Barre", "10", "60", false);
+			string fichier = Ecran.Dossier + "entrainements/Pectoraux du 14 décembre 2026.ent";
+			Ecran.AvecFichier(feuille.btnEntrainementEnregistrer.PerformClick, fichier);
+			Charge(feuille, fichier);
+			Assert.Equal(4, feuille.trvEntrainementListe.Nodes[0].Nodes[0].Nodes[0].ImageIndex);
+			Ecran.Pendant(feuille.btnEntrainementEnregistrer.PerformClick);
+			XmlDocument plan = new XmlDocument();
+			plan.Load(fichier);
+			Assert.Equal("120", plan.SelectSingleNode("//exercice/@pause").Value);
+			Assert.Equal("90", plan.SelectSingleNode("//serie/@pause").Value);
 			feuille.Dispose();
 		}
 

@@ -28,6 +28,15 @@ namespace Muscu.Tests
 			Application.DoEvents();
 			Assert.Equal("12", Ecran.Champ<TextBox>(edit, "txbReps").Text);
 			Assert.Equal("50", Ecran.Champ<TextBox>(edit, "txbPoids").Text);
+			// Valider rend les valeurs saisies dans Tag, Annuler ferme sans rien changer
+			Ecran.Champ<TextBox>(edit, "txbPoids").Text = "55";
+			Ecran.Clique(edit, "btnValider");
+			Assert.Equal(DialogResult.OK, edit.DialogResult);
+			Assert.Equal("12X55", edit.Tag);
+			Ecran.Champ<TextBox>(edit, "txbPoids").Text = "60";
+			Ecran.Clique(edit, "btnAnnuler");
+			Assert.Equal(DialogResult.Cancel, edit.DialogResult);
+			Assert.Equal("12X55", edit.Tag);
 			edit.Dispose();
 		}
 	}

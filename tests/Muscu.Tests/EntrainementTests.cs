@@ -67,7 +67,7 @@ namespace Muscu.Tests
 			Assert.Equal("Développé - Barre|4|10 X 60 Kgs|120", noeud.GetAttribute("nom") + "|" + noeud.GetAttribute("series") + "|" + noeud.GetAttribute("prevision") + "|" + noeud.GetAttribute("pause"));
 			XmlElement serie = (XmlElement)noeud.ChildNodes[1];
 			Assert.Equal("10 X 60 Kgs|10 X 60 Kgs|90", serie.GetAttribute("reps") + "|" + serie.GetAttribute("cible") + "|" + serie.GetAttribute("pause"));
-			Assert.Contains("lundi 14 décembre 2026</span>", File.ReadAllText(Ecran.Dossier + "entrainements/blog/50-2026.html"));
+			Assert.Contains("lundi 14 décembre 2026</span>", File.ReadAllText(Ecran.Dossier + "entrainements/blog/51-2026.html"));
 			feuille.Dispose();
 		}
 
@@ -131,7 +131,7 @@ namespace Muscu.Tests
 			feuille.chbEntrainementEtat.Checked = true;
 			feuille.txbEntrainementDuree.Text = "45";
 			blog.entrainementSauve(feuille);
-			string page = File.ReadAllText(Ecran.Dossier + "entrainements/blog/50-2026.html");
+			string page = File.ReadAllText(Ecran.Dossier + "entrainements/blog/51-2026.html");
 			int lundi = page.IndexOf("lundi 14 décembre 2026");
 			Assert.True(lundi < page.IndexOf("mardi 15 décembre 2026") && page.IndexOf("mardi 15") < page.IndexOf("mercredi 16 décembre 2026"));
 			Assert.Equal(lundi, page.LastIndexOf("lundi 14 décembre 2026"));
@@ -139,10 +139,35 @@ namespace Muscu.Tests
 			Assert.Equal(2, page.Split(new string[] { "à faire" }, StringSplitOptions.None).Length - 1);
 			Assert.StartsWith("<table class='cadreEntrainement'>", page);
 			Assert.EndsWith("\t\t</td>\n\t</tr>\n</table>\n", page);
-			// la semaine compte à partir du jour de semaine du 1er janvier
+			// une semaine va du lundi au dimanche, quel que soit le jour du 1er janvier (un jeudi en 2026)
 			feuille.dtpEntrainementDate.Value = new DateTime(2026, 12, 20);
 			blog.entrainementSauve(feuille);
-			Assert.True(File.Exists(Ecran.Dossier + "entrainements/blog/51-2026.html"));
+			Assert.Contains("dimanche 20 décembre 2026", File.ReadAllText(Ecran.Dossier + "entrainements/blog/51-2026.html"));
+			feuille.dtpEntrainementDate.Value = new DateTime(2026, 12, 21);
+			blog.entrainementSauve(feuille);
+			Assert.True(File.Exists(Ecran.Dossier + "entrainements/blog/52-2026.html"));
+			feuille.Dispose();
+		}
+
+		[Fact]
+		public void LeBlogFermeSesBalisesEnModeClassiqueEtLafay()
+		{
+			MainForm feuille = Prepare();
+			Planifie(feuille, "Pectoraux", "Développé - Barre", "10", "60", false);
+			// une seule série pour cet exercice, un seul exercice pour le groupe Dos
+			Planifie(feuille, "Pectoraux", "Ecarté - Haltères", "12", "20", false);
+			Planifie(feuille, "Dos", "Tirage - Barre", "10", "50", false);
+			Blog blog = Ecran.Champ<Blog>(feuille, "_blog");
+			blog.entrainementSauve(feuille);
+			// le type de travail "Lafay", comme ajouté dans l'onglet Admin paramètres
+			feuille.cboEntrainementTravail.Items.Add("Lafay");
+			feuille.cboEntrainementTravail.Text = "Lafay";
+			feuille.dtpEntrainementDate.Value = new DateTime(2026, 12, 15);
+			blog.entrainementSauve(feuille);
+			string page = File.ReadAllText(Ecran.Dossier + "entrainements/blog/51-2026.html");
+			new XmlDocument().LoadXml(page);
+			// trois séries, une et deux, à chacun des deux jours
+			Assert.Equal(12, page.Split(new string[] { "<li>" }, StringSplitOptions.None).Length - 1);
 			feuille.Dispose();
 		}
 

@@ -76,6 +76,15 @@ namespace Muscu.Tests
 			// le titre, la durée et le commentaire, puis le groupe, l'exercice et ses trois séries
 			encre = Encre(entrainement, vus, 0, 30, 120, 300, 1000);
 			Assert.True(encre[0] > 15 && encre[1] > 25 && encre[2] > 60 && encre[3] == 0, string.Join(" ", encre));
+			// un plan plus long qu'une page se poursuit en haut de la page suivante
+			feuille.cboEntrainementGroupe.Text = "Pectoraux";
+			feuille.txbEntrainementSeries.Text = "50";
+			EntrainementTests.Planifie(feuille, "Pectoraux", "Ecarté - Haltères", "12", "20", false);
+			PreviewPrintController apercu = new PreviewPrintController();
+			entrainement = Apercu(feuille.btnEntrainementImprimer, vus);
+			entrainement.PrintController = apercu;
+			Ecran.Pendant(entrainement.Print);
+			Assert.Equal(2, apercu.GetPreviewPageInfo().Length);
 			feuille.Dispose();
 		}
 	}

@@ -90,6 +90,10 @@ namespace Muscu.Tests
 			feuille.btnAlimentValider.PerformClick();
 			Assert.Single(feuille._globale.nutritionAlimentsListe);
 			Assert.Equal("Pâtes", ((ArrayList)feuille._globale.nutritionAlimentsListe[0])[0]);
+			// Nutrition.xml pris par un autre programme: l'erreur est dite et Muscu continue
+			using (new FileStream(Ecran.Dossier + "Nutrition.xml", FileMode.Open, FileAccess.Read, FileShare.None)) {
+				Assert.StartsWith("Erreur dans la fonction 'AlimentsSauve'", Ecran.Pendant(() => Ecran.Onglet(feuille, "tabRepas"))[0]);
+			}
 			feuille.Dispose();
 		}
 	}
