@@ -114,8 +114,8 @@ namespace MuscuPocket
         /// </summary>
         private void TimerLance(TreeNode noeud)
         {
-            // A set with no target or pause leaves the timer untouched.
-            if (noeud.Tag.ToString() == "")
+            // A node with no target or pause leaves the timer untouched.
+            if (noeud.Tag == null || noeud.Tag.ToString() == "")
             {
                return;
             }
@@ -221,7 +221,8 @@ namespace MuscuPocket
             }
             if (propriete == entrainementCible)
             {
-                noeud.Tag = valeur;
+                // A pause read before the target stays after it.
+                noeud.Tag = valeur + noeud.Tag;
                 return;
             }
             if (propriete == entrainementPrevision)
@@ -231,8 +232,8 @@ namespace MuscuPocket
             }
             if (propriete == entrainementPause)
             {
-                // If pause comes before cible the Tag starts with "-", which chargeFichier strips
-                // afterwards.
+                // Without a target (an exercise's pause) the Tag starts with "-", which
+                // chargeFichier strips afterwards.
                 noeud.Tag = noeud.Tag + "-" + valeur;
             }
         }
@@ -308,10 +309,10 @@ namespace MuscuPocket
                                         attributCharge(nouveauNoeud, reader.Name, reader.Value);
 
                                     }
-                                    // Removes the leading dash left by a pause read before its
-                                    // target; all dashes are replaced, so "-90" becomes "90" and
-                                    // is read as seconds only.
-                                    if (nouveauNoeud.Tag.ToString().IndexOf('-') == 0)
+                                    // Removes the leading dash left by a pause without a target;
+                                    // all dashes are replaced, so "-90" becomes "90" and is read
+                                    // as seconds only. A node with neither keeps no Tag.
+                                    if (nouveauNoeud.Tag != null && nouveauNoeud.Tag.ToString().IndexOf('-') == 0)
                                     {
                                         nouveauNoeud.Tag = nouveauNoeud.Tag.ToString().Replace("-", "");
                                     }
@@ -592,6 +593,8 @@ namespace MuscuPocket
             heureFin = System.DateTime.Now;
             feuilleCommentaire.ShowDialog();
             sauveFichier();
+            // The session is saved: the Closing that Close raises must not run fin again.
+            heureDebut = DateTime.MinValue;
             Close();
             Application.Exit();
         }
@@ -619,8 +622,8 @@ namespace MuscuPocket
         }
 
         /// <summary>
-        /// Closing the form in any way, including the Close inside fin, runs fin again once a plan
-        /// is loaded; without one (no file, a read error) there is no session to save.
+        /// Closing the form in any way runs fin once a plan is loaded and not yet saved; without
+        /// one (no file, a read error, fin already done) there is no session to save.
         /// </summary>
         private void MainForm_Closing(object sender, CancelEventArgs e)
         {

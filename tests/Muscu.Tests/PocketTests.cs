@@ -55,6 +55,12 @@ namespace Muscu.Tests
 				Assert.Equal("10 X 60 Kgs-90", arbre.Nodes[0].Nodes[0].Nodes[0].Tag);
 				Assert.Equal("Force-Classique", arbre.Tag);
 				Assert.True(Ecran.Champ<Timer>(feuille, "tmrPause").Enabled);
+				Ecran.Pendant(feuille.Dispose);
+				// des exercices sans prévision ni pause, comme MuscuPocket les rend, se chargent aussi
+				File.WriteAllText(fichier, File.ReadAllText(fichier).Replace(" prevision=\"10 X 60 Kgs\" pause=\"120\"", "").Replace(" prevision=\"\" pause=\"\"", ""));
+				feuille = Demarre(vus);
+				Assert.Empty(vus);
+				Assert.Equal("Développé - Barre", Ecran.Champ<TreeView>(feuille, "trvExercices").SelectedNode.Text);
 				feuille.Dispose();
 			});
 		}
@@ -154,7 +160,8 @@ namespace Muscu.Tests
 					}
 					return false;
 				});
-				Assert.Equal("Sauvegarde terminée", vus[1]);
+				// la fiche et la sauvegarde ne viennent qu'une fois
+				Assert.Equal(new string[] { "Commentaire", "Sauvegarde terminée" }, vus.ToArray());
 				XmlDocument plan = new XmlDocument();
 				plan.Load(fichier);
 				XmlNodeList infos = plan.SelectNodes("/entrainement/infos/info");
