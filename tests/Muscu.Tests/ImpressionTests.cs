@@ -26,15 +26,23 @@ namespace Muscu.Tests
 		}
 
 		/// <summary>
-		/// Rend la page du document comme l'aperçu et compte les lignes de pixels encrées entre
-		/// chaque hauteur donnée et la suivante.
+		/// Rend les pages du document comme l'aperçu.
 		/// </summary>
-		static int[] Encre(PrintDocument document, List<string> vus, params int[] hauteurs)
+		static PreviewPageInfo[] Pages(PrintDocument document, List<string> vus)
 		{
 			PreviewPrintController apercu = new PreviewPrintController();
 			document.PrintController = apercu;
 			vus.AddRange(Ecran.Pendant(document.Print));
-			Bitmap page = new Bitmap(apercu.GetPreviewPageInfo()[0].Image);
+			return apercu.GetPreviewPageInfo();
+		}
+
+		/// <summary>
+		/// Rend la première page du document comme l'aperçu et compte les lignes de pixels encrées
+		/// entre chaque hauteur donnée et la suivante.
+		/// </summary>
+		static int[] Encre(PrintDocument document, List<string> vus, params int[] hauteurs)
+		{
+			Bitmap page = new Bitmap(Pages(document, vus)[0].Image);
 			int[] lignes = new int[hauteurs.Length - 1];
 			for (int bande = 0; bande < lignes.Length; bande++) {
 				for (int y = hauteurs[bande]; y < hauteurs[bande + 1]; y++) {
@@ -80,11 +88,8 @@ namespace Muscu.Tests
 			feuille.cboEntrainementGroupe.Text = "Pectoraux";
 			feuille.txbEntrainementSeries.Text = "50";
 			EntrainementTests.Planifie(feuille, "Pectoraux", "Ecarté - Haltères", "12", "20", false);
-			PreviewPrintController apercu = new PreviewPrintController();
 			entrainement = Apercu(feuille.btnEntrainementImprimer, vus);
-			entrainement.PrintController = apercu;
-			Ecran.Pendant(entrainement.Print);
-			Assert.Equal(2, apercu.GetPreviewPageInfo().Length);
+			Assert.Equal(2, Pages(entrainement, vus).Length);
 			feuille.Dispose();
 		}
 	}
