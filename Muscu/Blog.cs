@@ -143,37 +143,37 @@ namespace Muscu
 		{
 			StreamReader lecteur = File.OpenText(repertoireBlog + fichierNom);
 			StreamWriter enregistreur = File.CreateText(repertoireBlog + "tmp.html");
-			string nouvelAffiche = lecteur.ReadLine();
+			string ligneChaine = lecteur.ReadLine();
 			int pointeur = 1;
 			bool dejaEcrit = false;
-			while (nouvelAffiche != null)
+			while (ligneChaine != null)
 			{
 				if (dejaEcrit || pointeur != ligne)
 				{
-					enregistreur.WriteLine(nouvelAffiche);
+					enregistreur.WriteLine(ligneChaine);
 				}
 				else if (existant)
 				{
-					while(nouvelAffiche != null)
+					while(ligneChaine != null)
 					{
 						// The old hr is consumed rather than copied, because entrainementEcrit
 						// writes its own.
-						if (nouvelAffiche == tabs + tab + "<hr />")
+						if (ligneChaine == tabs + tab + "<hr />")
 						{
 							dejaEcrit = entrainementEcrit(feuille, enregistreur);
 							break;
 						}
-						nouvelAffiche = lecteur.ReadLine();
+						ligneChaine = lecteur.ReadLine();
 					}
 				}
 				else
 				{
 					dejaEcrit = entrainementEcrit(feuille, enregistreur);
 					// The entry goes before the current line, so that line is still copied.
-					enregistreur.WriteLine(nouvelAffiche);
+					enregistreur.WriteLine(ligneChaine);
 				}
 				pointeur ++;
-				nouvelAffiche = lecteur.ReadLine();
+				ligneChaine = lecteur.ReadLine();
 			}
 			// If the insertion point is one past the last line, the entry is appended.
 			if (pointeur == ligne)

@@ -21,11 +21,11 @@ namespace Muscu
 		
 		void EditShown(object sender, EventArgs e)
 		{
-			// Tag must hold reps and weight separated by an uppercase 'X'. Without one, donnes[1]
+			// Tag must hold reps and weight separated by an uppercase 'X'. Without one, donnees[1]
 			// throws.
-			string[] donnes = this.Tag.ToString().Split('X');
-			txbReps.Text = donnes[0];
-			txbPoids.Text = donnes[1];
+			string[] donnees = this.Tag.ToString().Split('X');
+			txbReps.Text = donnees[0];
+			txbPoids.Text = donnees[1];
 		}
 		
 		void BtnValiderClick(object sender, EventArgs e)

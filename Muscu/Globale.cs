@@ -261,98 +261,98 @@ namespace Muscu
 		/// </summary>
 		public void AlimentsSauve() {
 		    int tabulation = 0;
-		    XmlTextWriter path = null;
+		    XmlTextWriter enregistreur = null;
 		    try {
-			path = new XmlTextWriter(this.fichierNutrition, System.Text.Encoding.UTF8);
+			enregistreur = new XmlTextWriter(this.fichierNutrition, System.Text.Encoding.UTF8);
 
-			path.WriteStartDocument();
-			path.WriteRaw(ligne);
-			NoeudEcrit(path, this.nutrition, "", false, tabulation);
+			enregistreur.WriteStartDocument();
+			enregistreur.WriteRaw(ligne);
+			NoeudEcrit(enregistreur, this.nutrition, "", false, tabulation);
 			tabulation = 1;
-			NoeudEcrit(path, this.nutritionCategories, "", false, tabulation);
+			NoeudEcrit(enregistreur, this.nutritionCategories, "", false, tabulation);
 			tabulation = 2;
 			for(int compte = 0; compte < this.nutritionCategoriesListe.Count; compte +=1) {
-			    NoeudEcrit(path, this.nom, this.nutritionCategoriesListe[compte].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nom, this.nutritionCategoriesListe[compte].ToString(), true, tabulation);
 			}
-			path.WriteRaw(this.tab);
-			path.WriteEndElement();
-			path.WriteRaw(ligne);
+			enregistreur.WriteRaw(this.tab);
+			enregistreur.WriteEndElement();
+			enregistreur.WriteRaw(ligne);
 			tabulation = 1;
-			NoeudEcrit(path, this.nutritionUnites, "", false, tabulation);
+			NoeudEcrit(enregistreur, this.nutritionUnites, "", false, tabulation);
 			tabulation = 2;
 			for(int compte = 0; compte < this.nutritionUnitesListe.Count; compte +=1) {
-			    NoeudEcrit(path, this.nom, this.nutritionUnitesListe[compte].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nom, this.nutritionUnitesListe[compte].ToString(), true, tabulation);
 			}
-			path.WriteRaw(this.tab);
-			path.WriteEndElement();
-			path.WriteRaw(ligne);
+			enregistreur.WriteRaw(this.tab);
+			enregistreur.WriteEndElement();
+			enregistreur.WriteRaw(ligne);
 			tabulation = 1;
-			NoeudEcrit(path, this.repas, "", false, tabulation);
+			NoeudEcrit(enregistreur, this.repas, "", false, tabulation);
 			tabulation = 2;
 			for(int compte = 0; compte < this.nutritionRepasListe.Count; compte +=1) {
-			    NoeudEcrit(path, this.nom, this.nutritionRepasListe[compte].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nom, this.nutritionRepasListe[compte].ToString(), true, tabulation);
 			}
-			path.WriteRaw(this.tab);
-			path.WriteEndElement();
-			path.WriteRaw(ligne);
+			enregistreur.WriteRaw(this.tab);
+			enregistreur.WriteEndElement();
+			enregistreur.WriteRaw(ligne);
 			tabulation = 1;
-			NoeudEcrit(path, this.nutritionRepartition, "", false, tabulation);
+			NoeudEcrit(enregistreur, this.nutritionRepartition, "", false, tabulation);
 			tabulation = 2;
-			NoeudEcrit(path, this.nutritionAlimentCalories, this.nutritionRepartitionListe[0].ToString(), true, tabulation);
-			NoeudEcrit(path, this.nutritionAlimentPro, this.nutritionRepartitionListe[1].ToString(), true, tabulation);
-			NoeudEcrit(path, this.nutritionAlimentGlu, this.nutritionRepartitionListe[2].ToString(), true, tabulation);
-			NoeudEcrit(path, this.nutritionAlimentLip, this.nutritionRepartitionListe[3].ToString(), true, tabulation);
-			path.WriteRaw(this.tab);
-			path.WriteEndElement();
-			path.WriteRaw(ligne);
+			NoeudEcrit(enregistreur, this.nutritionAlimentCalories, this.nutritionRepartitionListe[0].ToString(), true, tabulation);
+			NoeudEcrit(enregistreur, this.nutritionAlimentPro, this.nutritionRepartitionListe[1].ToString(), true, tabulation);
+			NoeudEcrit(enregistreur, this.nutritionAlimentGlu, this.nutritionRepartitionListe[2].ToString(), true, tabulation);
+			NoeudEcrit(enregistreur, this.nutritionAlimentLip, this.nutritionRepartitionListe[3].ToString(), true, tabulation);
+			enregistreur.WriteRaw(this.tab);
+			enregistreur.WriteEndElement();
+			enregistreur.WriteRaw(ligne);
 			tabulation = 1;
-			NoeudEcrit(path, this.nutritionAliments, "", false, tabulation);
+			NoeudEcrit(enregistreur, this.nutritionAliments, "", false, tabulation);
 			for(int compte = 0; compte < this.nutritionAlimentsListe.Count; compte +=1) {
 			    ArrayList aliment = (ArrayList)this.nutritionAlimentsListe[compte];
 			    tabulation = 2;
-			    NoeudEcrit(path, this.aliment, "", false, tabulation);
+			    NoeudEcrit(enregistreur, this.aliment, "", false, tabulation);
 			    tabulation = 3;
-			    NoeudEcrit(path, this.nom, aliment[0].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentCategorie, aliment[1].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentQuantite, aliment[2].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentUnite, aliment[3].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentCalories, aliment[4].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentPro, aliment[5].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentGlu, aliment[6].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentLip, aliment[7].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentAlc, aliment[8].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentFib, aliment[9].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentCal, aliment[10].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentMag, aliment[11].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentPho, aliment[12].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentFer, aliment[13].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentA, aliment[14].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentB1, aliment[15].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentB2, aliment[16].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentB5, aliment[17].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentB6, aliment[18].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentB9, aliment[19].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentB12, aliment[20].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentC, aliment[21].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentD, aliment[22].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentE, aliment[23].ToString(), true, tabulation);
-			    NoeudEcrit(path, this.nutritionAlimentPP, aliment[24].ToString(), true, tabulation);
-			    path.WriteRaw(this.tabs);
-			    path.WriteEndElement();
-			    path.WriteRaw(ligne);
+			    NoeudEcrit(enregistreur, this.nom, aliment[0].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentCategorie, aliment[1].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentQuantite, aliment[2].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentUnite, aliment[3].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentCalories, aliment[4].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentPro, aliment[5].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentGlu, aliment[6].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentLip, aliment[7].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentAlc, aliment[8].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentFib, aliment[9].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentCal, aliment[10].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentMag, aliment[11].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentPho, aliment[12].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentFer, aliment[13].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentA, aliment[14].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentB1, aliment[15].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentB2, aliment[16].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentB5, aliment[17].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentB6, aliment[18].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentB9, aliment[19].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentB12, aliment[20].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentC, aliment[21].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentD, aliment[22].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentE, aliment[23].ToString(), true, tabulation);
+			    NoeudEcrit(enregistreur, this.nutritionAlimentPP, aliment[24].ToString(), true, tabulation);
+			    enregistreur.WriteRaw(this.tabs);
+			    enregistreur.WriteEndElement();
+			    enregistreur.WriteRaw(ligne);
 			}
-			path.WriteRaw(this.tab);
-			path.WriteEndElement();
-			path.WriteRaw(ligne);
+			enregistreur.WriteRaw(this.tab);
+			enregistreur.WriteEndElement();
+			enregistreur.WriteRaw(ligne);
 
-			path.WriteEndElement();
-			path.WriteRaw(ligne);
-			path.WriteEndDocument();
+			enregistreur.WriteEndElement();
+			enregistreur.WriteRaw(ligne);
+			enregistreur.WriteEndDocument();
 
 		    } catch (Exception erreur) {
 			    MessageBox.Show("Erreur dans la fonction 'AlimentsSauve' : \n\r" + erreur.Message);
 		    } finally {
-			if(path != null) {path.Close();}
+			if(enregistreur != null) {enregistreur.Close();}
 		    }
 		}
 
@@ -380,8 +380,8 @@ namespace Muscu
 		    try {
 			// First try lists of strings. If an entry is a sub-list, the cast fails and the names
 			// are taken from the first item of each sub-list.
-			foreach(string exercice in liste)
-				cible.Items.Add(exercice);
+			foreach(string texte in liste)
+				cible.Items.Add(texte);
 		    }
 		    catch {
 			try {
@@ -427,14 +427,14 @@ namespace Muscu
 		/// Fonction : Défini si un noeud est dans un arbre
 		/// </summary>
 		private TreeNode NoeudTrouve(TreeView arbre, string noeud) {
-		    TreeNode bouton = null;
+		    TreeNode noeudTrouve = null;
 		    foreach (TreeNode element in arbre.Nodes) {
 				if(element.Text == noeud) {
-					bouton = element;
+					noeudTrouve = element;
 					break;
 				}
 		    }
-		    return bouton;
+		    return noeudTrouve;
 		}
 
 		/// <summary>
@@ -496,10 +496,10 @@ namespace Muscu
 		    float totalProtides = 0;
 		    float totalGlucides = 0;
 		    float totalLipides = 0;
-		    float tmpTotalCalories = 0;
-		    float tmpTotalProtides = 0;
-		    float tmpTotalGlucides = 0;
-		    float tmpTotalLipides = 0;
+		    float totalJourCalories = 0;
+		    float totalJourProtides = 0;
+		    float totalJourGlucides = 0;
+		    float totalJourLipides = 0;
 		    bool trouve = false;
 		    int noeudTrouveIndex = -1;
 
@@ -517,10 +517,10 @@ namespace Muscu
 			    // AlimentAjoute. All meals add to the day total, and only the current meal adds to
 			    // the first totals.
 			    string[] valeurs = fils.Tag.ToString().Split('|');
-			    tmpTotalCalories += float.Parse(valeurs[0]);
-			    tmpTotalProtides += float.Parse(valeurs[1]);
-			    tmpTotalGlucides += float.Parse(valeurs[2]);
-			    tmpTotalLipides += float.Parse(valeurs[3]);
+			    totalJourCalories += float.Parse(valeurs[0]);
+			    totalJourProtides += float.Parse(valeurs[1]);
+			    totalJourGlucides += float.Parse(valeurs[2]);
+			    totalJourLipides += float.Parse(valeurs[3]);
 			    if(trouve) {
 				totalCalories += float.Parse(valeurs[0]);
 				totalProtides += float.Parse(valeurs[1]);
@@ -549,20 +549,20 @@ namespace Muscu
 		    feuilleCible.txbEnCoursLipides.Text = totalLipides.ToString("F");
 		    feuilleCible.txbEnCoursLipidesPourcentage.Text = (totalLipides / float.Parse(feuilleCible.txbCibleLipides.Text) * 100).ToString("F");
 			
-		    feuilleCible.txbTotalCalories.Text = tmpTotalCalories.ToString("F");
-		    feuilleCible.txbTotalCaloriesPourcentage.Text = (tmpTotalCalories / float.Parse(feuilleCible.txbCibleCalories.Text) * 100).ToString("F");
-		    feuilleCible.txbTotalProtides.Text = tmpTotalProtides.ToString("F");
-		    feuilleCible.txbTotalProtidesPourcentage.Text = (tmpTotalProtides / float.Parse(feuilleCible.txbCibleProtides.Text) * 100).ToString("F");
-		    feuilleCible.txbTotalGlucides.Text = tmpTotalGlucides.ToString("F");
-		    feuilleCible.txbTotalGlucidesPourcentage.Text = (tmpTotalGlucides / float.Parse(feuilleCible.txbCibleGlucides.Text) * 100).ToString("F");
-		    feuilleCible.txbTotalLipides.Text = tmpTotalLipides.ToString("F");
-		    feuilleCible.txbTotalLipidesPourcentage.Text = (tmpTotalLipides / float.Parse(feuilleCible.txbCibleLipides.Text) * 100).ToString("F");
+		    feuilleCible.txbTotalCalories.Text = totalJourCalories.ToString("F");
+		    feuilleCible.txbTotalCaloriesPourcentage.Text = (totalJourCalories / float.Parse(feuilleCible.txbCibleCalories.Text) * 100).ToString("F");
+		    feuilleCible.txbTotalProtides.Text = totalJourProtides.ToString("F");
+		    feuilleCible.txbTotalProtidesPourcentage.Text = (totalJourProtides / float.Parse(feuilleCible.txbCibleProtides.Text) * 100).ToString("F");
+		    feuilleCible.txbTotalGlucides.Text = totalJourGlucides.ToString("F");
+		    feuilleCible.txbTotalGlucidesPourcentage.Text = (totalJourGlucides / float.Parse(feuilleCible.txbCibleGlucides.Text) * 100).ToString("F");
+		    feuilleCible.txbTotalLipides.Text = totalJourLipides.ToString("F");
+		    feuilleCible.txbTotalLipidesPourcentage.Text = (totalJourLipides / float.Parse(feuilleCible.txbCibleLipides.Text) * 100).ToString("F");
 		    // The day totals are kept in the tree Tag. RepasSauve writes them as the menu
 		    // nutriments attribute.
-		    feuilleSource.trvRepasListe.Tag = tmpTotalCalories.ToString("F") + "|"
-			+ tmpTotalProtides.ToString("F") + "|"
-			+ tmpTotalGlucides.ToString("F") + "|"
-			+ tmpTotalLipides.ToString("F");
+		    feuilleSource.trvRepasListe.Tag = totalJourCalories.ToString("F") + "|"
+			+ totalJourProtides.ToString("F") + "|"
+			+ totalJourGlucides.ToString("F") + "|"
+			+ totalJourLipides.ToString("F");
 		}
 
 		/// <summary>
@@ -873,38 +873,38 @@ namespace Muscu
 		/// Fonction : Sauve les mensurations du fichier Mensurations.xml
 		/// </summary>
 		public void MensurationsSauve(MainForm feuille) {
-		    XmlTextWriter path = null;
+		    XmlTextWriter enregistreur = null;
 			try {
-				path = new XmlTextWriter(this.fichierMensurations, System.Text.Encoding.UTF8);
+				enregistreur = new XmlTextWriter(this.fichierMensurations, System.Text.Encoding.UTF8);
 
-				path.WriteStartDocument();
-				path.WriteRaw(ligne);
-				NoeudEcrit(path, this.mensurations, "", false, 0);
+				enregistreur.WriteStartDocument();
+				enregistreur.WriteRaw(ligne);
+				NoeudEcrit(enregistreur, this.mensurations, "", false, 0);
 				// Ecrit chaque mensuration
 				foreach(ArrayList liste in this.mensurationsListe) {
 				    int compteur = 0;
-				    NoeudEcrit(path, this.mensuration, "", false, 1);
-				    NoeudEcrit(path, this.date, liste[compteur].ToString(), true, 2);
+				    NoeudEcrit(enregistreur, this.mensuration, "", false, 1);
+				    NoeudEcrit(enregistreur, this.date, liste[compteur].ToString(), true, 2);
 				    foreach(Control controle in feuille.gpbMensurations.Controls) {
 						// Any non-null Tag counts here, while loading and adding skip empty Tags.
 						// A control with an empty Tag would shift the values.
 						if(controle.Tag != null) {
 						    compteur += 1;
-						    NoeudEcrit(path, controle.Tag.ToString(), liste[compteur].ToString(), true, 2);
+						    NoeudEcrit(enregistreur, controle.Tag.ToString(), liste[compteur].ToString(), true, 2);
 						}
 				    }
-				    path.WriteRaw(this.tab);
-				    path.WriteEndElement();
-				    path.WriteRaw(ligne);
+				    enregistreur.WriteRaw(this.tab);
+				    enregistreur.WriteEndElement();
+				    enregistreur.WriteRaw(ligne);
 				}
-				path.WriteEndElement();
-				path.WriteRaw(ligne);
-				path.WriteEndDocument();
+				enregistreur.WriteEndElement();
+				enregistreur.WriteRaw(ligne);
+				enregistreur.WriteEndDocument();
 
 		    } catch (Exception erreur) {
 				MessageBox.Show("Erreur dans la fonction 'MensurationsSauve' : \n\r" + erreur.Message);
 		    } finally {
-				if(path != null) {path.Close();}
+				if(enregistreur != null) {enregistreur.Close();}
 		    }
 		}
 
@@ -933,7 +933,7 @@ namespace Muscu
 		/// <summary>
 		/// Fonction : Charge le fichier d'entrainement spécifié
 		/// </summary>
-		public bool EntrainementCharge(MainForm feuille, string fileName) {
+		public bool EntrainementCharge(MainForm feuille, string nomFichier) {
 		    bool test = false;
 		    TreeView arbre = feuille.trvEntrainementListe;
 		    arbre.Nodes.Clear();
@@ -941,7 +941,7 @@ namespace Muscu
 		    try {
 				arbre.BeginUpdate();
 				// Chargement du fichier XML
-				lecteur = new XmlTextReader(fileName);
+				lecteur = new XmlTextReader(nomFichier);
 				TreeNode noeudPrecedent = null;
 				bool cycle = false;
 				// Vérification de la bonne ouverture du fichier XML
@@ -1205,8 +1205,8 @@ namespace Muscu
 		    string resultat = "0";
 		    try {
 				if(exercice != "" && travail != "") {
-				    string[] chainage = exercice.Split('-');
-				    ArrayList listeExercice = ElementTrouve(this.parametresExercicesListe, chainage[0].Trim(' '));
+				    string[] parties = exercice.Split('-');
+				    ArrayList listeExercice = ElementTrouve(this.parametresExercicesListe, parties[0].Trim(' '));
 				    ArrayList listeTravail = ElementTrouve(this.parametresTravailsListe, travail);
 				    if (listeExercice[2].ToString() == this.parametresHalteres) { resultat = listeTravail[1].ToString(); } else { resultat = listeTravail[2].ToString(); }
 				}
@@ -1254,17 +1254,17 @@ namespace Muscu
 						    if(noeud.Tag == null) {noeud.Tag = "-";}
 						    // The Tag has the form "forecast-pause". Split on '-' takes the first
 						    // two parts only, so a hyphen inside the forecast shifts the pause.
-						    string[] aTravailler = noeud.Tag.ToString().Split('-');
-						    enregistreur.WriteAttributeString(this.entrainementPrevision, aTravailler[0]);
-						    if(aTravailler.Length > 1) {enregistreur.WriteAttributeString(this.entrainementPause, aTravailler[1]);}
+						    string[] parties = noeud.Tag.ToString().Split('-');
+						    enregistreur.WriteAttributeString(this.entrainementPrevision, parties[0]);
+						    if(parties.Length > 1) {enregistreur.WriteAttributeString(this.entrainementPause, parties[1]);}
 						    tabulation = 3;
 						} else {
 						    enregistreur.WriteRaw(this.tabs);
 						    enregistreur.WriteStartElement(this.entrainementSerie);
 						    enregistreur.WriteAttributeString(this.entrainementReps, noeud.Text);
-						    string[] aTravailler = noeud.Tag.ToString().Split('-');
-						    enregistreur.WriteAttributeString(this.entrainementCible, aTravailler[0]);
-						    if(aTravailler.Length > 1) {enregistreur.WriteAttributeString(this.entrainementPause, aTravailler[1]);}
+						    string[] parties = noeud.Tag.ToString().Split('-');
+						    enregistreur.WriteAttributeString(this.entrainementCible, parties[0]);
+						    if(parties.Length > 1) {enregistreur.WriteAttributeString(this.entrainementPause, parties[1]);}
 						}
 				    } else {
 						enregistreur.WriteRaw(this.tab);
@@ -1372,19 +1372,19 @@ namespace Muscu
 		    string superSet = "";
 		    #region Aller dans Superset
 		    if(feuille.chbEntrainementSuperset.Checked) {
-		    	Superset ext = new Superset();
+		    	Superset feuilleSuperset = new Superset();
 				foreach(TreeNode branche in feuille.trvEntrainementListe.Nodes) {
 				    foreach(TreeNode sousBranche in branche.Nodes) {
-						ext.cboListe.Items.Add(sousBranche.Text);
+						feuilleSuperset.cboListe.Items.Add(sousBranche.Text);
 			    	}
 				}
-				if(ext.cboListe.Items.Count > 0) {
-				    ext.cboListe.SelectedIndex = 0;
-				    if(ext.ShowDialog() == DialogResult.OK) {
+				if(feuilleSuperset.cboListe.Items.Count > 0) {
+				    feuilleSuperset.cboListe.SelectedIndex = 0;
+				    if(feuilleSuperset.ShowDialog() == DialogResult.OK) {
 						//Ajoute Superset au noeud
 						foreach(TreeNode branche in feuille.trvEntrainementListe.Nodes) {
 						    foreach(TreeNode sousBranche in branche.Nodes) {
-								if(sousBranche.Text == ext.cboListe.Text) {
+								if(sousBranche.Text == feuilleSuperset.cboListe.Text) {
 								    // Marks the chosen partner exercise. The new exercise gets the
 								    // same suffix below.
 								    sousBranche.Text = sousBranche.Text + " (Superset)";
@@ -1399,33 +1399,33 @@ namespace Muscu
 		    // The key is the count of top-level nodes, so keys repeat; only the text and image are
 		    // relied on.
 		    TreeNode exercice = noeud.Nodes.Add(feuille.trvEntrainementListe.Nodes.Count.ToString(), feuille.cboEntrainementExercice.Text + superSet, 0);
-		    string maListe = "";
+		    string libelle = "";
 		    #region Aller dans Echauffement
 		    if(feuille.chbEntrainementEchauffement.Checked) {
-			string[] chainage = feuille.cboEntrainementExercice.Text.Split('-');
+			string[] parties = feuille.cboEntrainementExercice.Text.Split('-');
 			// The exercise text is "name - bar". The part after the first '-' finds the bar whose
 			// weight is used for the 15-rep warm-up set.
-			ArrayList barres = this.ElementTrouve(this.parametresBarresListe, chainage[1].Trim(' '));
-			maListe = "15 X " + barres[1].ToString() + " Kgs";
-			TreeNode reps = exercice.Nodes.Add(feuille.trvEntrainementListe.Nodes.Count.ToString(), maListe, 4);
-			reps.Tag = maListe + "-" + feuille.txbEntrainementPauseSeries.Text;
+			ArrayList barres = this.ElementTrouve(this.parametresBarresListe, parties[1].Trim(' '));
+			libelle = "15 X " + barres[1].ToString() + " Kgs";
+			TreeNode reps = exercice.Nodes.Add(feuille.trvEntrainementListe.Nodes.Count.ToString(), libelle, 4);
+			reps.Tag = libelle + "-" + feuille.txbEntrainementPauseSeries.Text;
 		    }
 		    #endregion
 		    //Création du nombre de séries et des reps associées, on calcule la prévision en prenant la première série comme échantillon
 		    for(int compte=0; compte < int.Parse(feuille.txbEntrainementSeries.Text); compte++) {
 			// The "Lafay" work type records reps only, with no weight.
 			if (feuille.cboEntrainementTravail.Text == "Lafay") {
-				maListe = feuille.cboEntrainementReps.Text;
+				libelle = feuille.cboEntrainementReps.Text;
 			} else {
 				// Weight rises by the step on each series. Example: start 60, step 5, 3 series
 				// gives 60, 65, 70 Kgs.
-				maListe = feuille.cboEntrainementReps.Text + " X " + (int.Parse(feuille.txbEntrainementPoids.Text) + (int.Parse(feuille.txbEntrainementPas.Text) * compte)).ToString() + " Kgs";
+				libelle = feuille.cboEntrainementReps.Text + " X " + (int.Parse(feuille.txbEntrainementPoids.Text) + (int.Parse(feuille.txbEntrainementPas.Text) * compte)).ToString() + " Kgs";
 			}
-			TreeNode reps = exercice.Nodes.Add(feuille.trvEntrainementListe.Nodes.Count.ToString(), maListe, 4);
-			reps.Tag = maListe + "-" + feuille.txbEntrainementPauseSeries.Text;
+			TreeNode reps = exercice.Nodes.Add(feuille.trvEntrainementListe.Nodes.Count.ToString(), libelle, 4);
+			reps.Tag = libelle + "-" + feuille.txbEntrainementPauseSeries.Text;
 			// prevision is a field and is only set when empty. After the first exercise it keeps
 			// that value unless something else resets it.
-			if (compte == 0 && this.prevision == "") { this.prevision = maListe; }
+			if (compte == 0 && this.prevision == "") { this.prevision = libelle; }
 		    }
 		    exercice.Tag = this.prevision + "-" + feuille.txbEntrainementPauseExercices.Text;
 		    if(feuille.trvEntrainementListe.Nodes.Count != 0) {
@@ -1496,8 +1496,8 @@ namespace Muscu
 		public void AlimentAjoute(MainForm feuille) {
 		    TreeNode branche = this.NoeudTrouve(feuille.trvRepasListe, feuille.cboRepasEnCours.Text);
 		    if (branche == null) { branche = feuille.trvRepasListe.Nodes.Add(feuille.trvRepasListe.Nodes.Count.ToString(), feuille.cboRepasEnCours.Text, 0); }
-		    string maListe = feuille.cboRepasAliment.Text + " " + feuille.txbRepasQuantite.Text + " " + feuille.txbRepasUnite.Text;
-		    TreeNode aliment = branche.Nodes.Add(feuille.trvRepasListe.Nodes.Count.ToString(), maListe);
+		    string libelle = feuille.cboRepasAliment.Text + " " + feuille.txbRepasQuantite.Text + " " + feuille.txbRepasUnite.Text;
+		    TreeNode aliment = branche.Nodes.Add(feuille.trvRepasListe.Nodes.Count.ToString(), libelle);
 		    aliment.Tag = feuille.txbRepasCalories.Text + "|"
 			+ feuille.txbRepasProtides.Text + "|"
 			+ feuille.txbRepasGlucides.Text + "|"
@@ -1576,7 +1576,7 @@ namespace Muscu
 		/// <summary>
 		/// Fonction : Charge le fichier de repas spécifié
 		/// </summary>
-		public bool RepasCharge(MainForm feuille, string fileName) {
+		public bool RepasCharge(MainForm feuille, string nomFichier) {
 		    bool test = false;
 		    TreeView arbre = feuille.trvRepasListe;
 		    arbre.Nodes.Clear();
@@ -1584,7 +1584,7 @@ namespace Muscu
 		    try {
 			arbre.BeginUpdate();
 			// Chargement du fichier XML
-			lecteur = new XmlTextReader(fileName);
+			lecteur = new XmlTextReader(nomFichier);
 			TreeNode noeudPrecedent = null;
 			// Vérification de la bonne ouverture du fichier XML
 			while (lecteur.Read()) {
@@ -1783,36 +1783,36 @@ namespace Muscu
 		public void QuantiteCalcule(MainForm feuille, string rubrique) {
 		    try {
 				int calories = int.Parse(feuille.txbRubriquesRepartitionCalories.Text);
-				int laipides = 0;
-				int pro = 0;
-				int gluci = 0;
+				int lipides = 0;
+				int protides = 0;
+				int glucides = 0;
 				if(rubrique == "L" || rubrique == "*") {
-				    laipides = int.Parse(feuille.cboRubriquesRepartitionLipides.Text);
+				    lipides = int.Parse(feuille.cboRubriquesRepartitionLipides.Text);
 				    // Grams from a percentage of calories: fats are 9 kcal/g, so kcal × % / 900.
 				    // Example: 2000 kcal at 30 % gives 66 g. The integer division truncates.
-				    feuille.lblRubriquesRepartitionLipides.Text = ((calories * laipides) / 900).ToString() + " gr";
+				    feuille.lblRubriquesRepartitionLipides.Text = ((calories * lipides) / 900).ToString() + " gr";
 				}
 				if(rubrique == "P" || rubrique == "*") {
-				    pro = int.Parse(feuille.cboRubriquesRepartitionProtides.Text);
+				    protides = int.Parse(feuille.cboRubriquesRepartitionProtides.Text);
 				    // Protides and glucides are 4 kcal/g, so kcal × % / 400. Example: 2000 × 25 /
 				    // 400 = 125 g.
-				    feuille.lblRubriquesRepartitionProtides.Text = ((calories * pro) / 400).ToString() + " gr";
+				    feuille.lblRubriquesRepartitionProtides.Text = ((calories * protides) / 400).ToString() + " gr";
 				}
 				if(rubrique == "G" || rubrique == "*") {
-				    gluci = int.Parse(feuille.cboRubriquesRepartitionGlucides.Text);
-				    feuille.lblRubriquesRepartitionGlucides.Text = ((calories * gluci) / 400).ToString() + " gr";
+				    glucides = int.Parse(feuille.cboRubriquesRepartitionGlucides.Text);
+				    feuille.lblRubriquesRepartitionGlucides.Text = ((calories * glucides) / 400).ToString() + " gr";
 				}
 				if(rubrique != "*") {
-				    laipides = int.Parse(feuille.cboRubriquesRepartitionLipides.Text);
-				    pro = int.Parse(feuille.cboRubriquesRepartitionProtides.Text);
-				    gluci = int.Parse(feuille.cboRubriquesRepartitionGlucides.Text);
+				    lipides = int.Parse(feuille.cboRubriquesRepartitionLipides.Text);
+				    protides = int.Parse(feuille.cboRubriquesRepartitionProtides.Text);
+				    glucides = int.Parse(feuille.cboRubriquesRepartitionGlucides.Text);
 				    // When the three percentages add up to 100, calories are recomputed from the
 				    // truncated grams, so the total can drift down slightly after each change.
-				    if ((laipides + pro + gluci) == 100) {
-						laipides = int.Parse(feuille.lblRubriquesRepartitionLipides.Text.Replace(" gr", "")) * 9;
-						pro = int.Parse(feuille.lblRubriquesRepartitionProtides.Text.Replace(" gr", "")) * 4;
-						gluci = int.Parse(feuille.lblRubriquesRepartitionGlucides.Text.Replace(" gr", "")) * 4;
-						feuille.txbRubriquesRepartitionCalories.Text = (laipides + pro + gluci).ToString();
+				    if ((lipides + protides + glucides) == 100) {
+						lipides = int.Parse(feuille.lblRubriquesRepartitionLipides.Text.Replace(" gr", "")) * 9;
+						protides = int.Parse(feuille.lblRubriquesRepartitionProtides.Text.Replace(" gr", "")) * 4;
+						glucides = int.Parse(feuille.lblRubriquesRepartitionGlucides.Text.Replace(" gr", "")) * 4;
+						feuille.txbRubriquesRepartitionCalories.Text = (lipides + protides + glucides).ToString();
 				    }
 				}
 		    } catch {}
@@ -1841,11 +1841,11 @@ namespace Muscu
 			bool test = false;
 			try {
 				int calories = int.Parse(feuille.txbRubriquesRepartitionCalories.Text);
-				int laipides = int.Parse(feuille.cboRubriquesRepartitionLipides.Text);
-				int pro = int.Parse(feuille.cboRubriquesRepartitionProtides.Text);
-				int gluci = int.Parse(feuille.cboRubriquesRepartitionGlucides.Text);
+				int lipides = int.Parse(feuille.cboRubriquesRepartitionLipides.Text);
+				int protides = int.Parse(feuille.cboRubriquesRepartitionProtides.Text);
+				int glucides = int.Parse(feuille.cboRubriquesRepartitionGlucides.Text);
 				// Valid only when the percentages add up to exactly 100 and calories are not zero.
-				if (((laipides + pro + gluci) == 100) && (calories != 0)){
+				if (((lipides + protides + glucides) == 100) && (calories != 0)){
 					test = true;
 				}
 			} catch {}
@@ -1923,121 +1923,121 @@ namespace Muscu
 		/// Fonction : Enregistre les paramètres personnalisés
 		/// </summary>
 		public void ParametresSauve(MainForm feuille) {
-		    XmlTextWriter path = null;
+		    XmlTextWriter enregistreur = null;
 		    int tabulation = 0;
 			try {
-				path = new XmlTextWriter(this.fichierParametres, System.Text.Encoding.UTF8);
+				enregistreur = new XmlTextWriter(this.fichierParametres, System.Text.Encoding.UTF8);
 
-				path.WriteStartDocument();
-				path.WriteRaw(ligne);
-				NoeudEcrit(path, this.parametres, "", false, tabulation);
+				enregistreur.WriteStartDocument();
+				enregistreur.WriteRaw(ligne);
+				NoeudEcrit(enregistreur, this.parametres, "", false, tabulation);
 				tabulation = 1;
-				NoeudEcrit(path, this.parametresPocket, feuille.txbPocketChemin.Text, true, tabulation);
-				NoeudEcrit(path, this.parametresEntrainements, "", false, tabulation);
+				NoeudEcrit(enregistreur, this.parametresPocket, feuille.txbPocketChemin.Text, true, tabulation);
+				NoeudEcrit(enregistreur, this.parametresEntrainements, "", false, tabulation);
 				for(int compte = 0; compte < this.parametresEntrainementsListe.Count; compte +=1) {
 				    ArrayList element = (ArrayList)this.parametresEntrainementsListe[compte];
 				    tabulation = 2;
-				    NoeudEcrit(path, this.parametresEntrainement, "", false, tabulation);
+				    NoeudEcrit(enregistreur, this.parametresEntrainement, "", false, tabulation);
 				    tabulation = 3;
-				    NoeudEcrit(path, this.nom, element[0].ToString(), true, tabulation);
-				    NoeudEcrit(path, this.min, element[1].ToString(), true, tabulation);
-				    NoeudEcrit(path, this.max, element[2].ToString(), true, tabulation);
-				    path.WriteRaw(this.tabs);
-				    path.WriteEndElement();
-				    path.WriteRaw(ligne);
+				    NoeudEcrit(enregistreur, this.nom, element[0].ToString(), true, tabulation);
+				    NoeudEcrit(enregistreur, this.min, element[1].ToString(), true, tabulation);
+				    NoeudEcrit(enregistreur, this.max, element[2].ToString(), true, tabulation);
+				    enregistreur.WriteRaw(this.tabs);
+				    enregistreur.WriteEndElement();
+				    enregistreur.WriteRaw(ligne);
 				}
-				path.WriteRaw(this.tab);
-				path.WriteEndElement();
-				path.WriteRaw(ligne);
+				enregistreur.WriteRaw(this.tab);
+				enregistreur.WriteEndElement();
+				enregistreur.WriteRaw(ligne);
 				tabulation = 1;
-				NoeudEcrit(path, this.parametresTravails, "", false, tabulation);
+				NoeudEcrit(enregistreur, this.parametresTravails, "", false, tabulation);
 				for(int compte = 0; compte < this.parametresTravailsListe.Count; compte +=1) {
 				    ArrayList element = (ArrayList)this.parametresTravailsListe[compte];
 				    tabulation = 2;
-				    NoeudEcrit(path, this.parametresTravail, "", false, tabulation);
+				    NoeudEcrit(enregistreur, this.parametresTravail, "", false, tabulation);
 				    tabulation = 3;
-				    NoeudEcrit(path, this.nom, element[0].ToString(), true, tabulation);
-				    NoeudEcrit(path, this.min, element[1].ToString(), true, tabulation);
-				    NoeudEcrit(path, this.max, element[2].ToString(), true, tabulation);
-				    path.WriteRaw(this.tabs);
-				    path.WriteEndElement();
-				    path.WriteRaw(ligne);
+				    NoeudEcrit(enregistreur, this.nom, element[0].ToString(), true, tabulation);
+				    NoeudEcrit(enregistreur, this.min, element[1].ToString(), true, tabulation);
+				    NoeudEcrit(enregistreur, this.max, element[2].ToString(), true, tabulation);
+				    enregistreur.WriteRaw(this.tabs);
+				    enregistreur.WriteEndElement();
+				    enregistreur.WriteRaw(ligne);
 				}
-				path.WriteRaw(this.tab);
-				path.WriteEndElement();
-				path.WriteRaw(ligne);
+				enregistreur.WriteRaw(this.tab);
+				enregistreur.WriteEndElement();
+				enregistreur.WriteRaw(ligne);
 				tabulation = 1;
-				NoeudEcrit(path, this.parametresGroupes, "", false, tabulation);
+				NoeudEcrit(enregistreur, this.parametresGroupes, "", false, tabulation);
 				for(int compte = 0; compte < this.parametresGroupesListe.Count; compte +=1) {
 				    ArrayList element = (ArrayList)this.parametresGroupesListe[compte];
 				    tabulation = 2;
-				    NoeudEcrit(path, this.parametresGroupe, "", false, tabulation);
+				    NoeudEcrit(enregistreur, this.parametresGroupe, "", false, tabulation);
 				    tabulation = 3;
-				    NoeudEcrit(path, this.nom, element[0].ToString(), true, tabulation);
-				    NoeudEcrit(path, this.entrainementSeries, element[1].ToString(), true, tabulation);
-				    path.WriteRaw(this.tabs);
-				    path.WriteEndElement();
-				    path.WriteRaw(ligne);
+				    NoeudEcrit(enregistreur, this.nom, element[0].ToString(), true, tabulation);
+				    NoeudEcrit(enregistreur, this.entrainementSeries, element[1].ToString(), true, tabulation);
+				    enregistreur.WriteRaw(this.tabs);
+				    enregistreur.WriteEndElement();
+				    enregistreur.WriteRaw(ligne);
 				}
-				path.WriteRaw(this.tab);
-				path.WriteEndElement();
-				path.WriteRaw(ligne);
+				enregistreur.WriteRaw(this.tab);
+				enregistreur.WriteEndElement();
+				enregistreur.WriteRaw(ligne);
 				tabulation = 1;
-				NoeudEcrit(path, this.parametresExercices, "", false, tabulation);
+				NoeudEcrit(enregistreur, this.parametresExercices, "", false, tabulation);
 				for(int compte = 0; compte < this.parametresExercicesListe.Count; compte +=1) {
 				    ArrayList element = (ArrayList)this.parametresExercicesListe[compte];
 				    tabulation = 2;
-				    NoeudEcrit(path, this.parametresExercice, "", false, tabulation);
+				    NoeudEcrit(enregistreur, this.parametresExercice, "", false, tabulation);
 				    tabulation = 3;
-				    NoeudEcrit(path, this.nom, element[0].ToString(), true, tabulation);
-				    NoeudEcrit(path, this.parametresMuscle, element[1].ToString(), true, tabulation);
-				    NoeudEcrit(path, this.parametresSupport, element[2].ToString(), true, tabulation);
-				    path.WriteRaw(this.tabs);
-				    path.WriteEndElement();
-				    path.WriteRaw(ligne);
+				    NoeudEcrit(enregistreur, this.nom, element[0].ToString(), true, tabulation);
+				    NoeudEcrit(enregistreur, this.parametresMuscle, element[1].ToString(), true, tabulation);
+				    NoeudEcrit(enregistreur, this.parametresSupport, element[2].ToString(), true, tabulation);
+				    enregistreur.WriteRaw(this.tabs);
+				    enregistreur.WriteEndElement();
+				    enregistreur.WriteRaw(ligne);
 				}
-				path.WriteRaw(this.tab);
-				path.WriteEndElement();
-				path.WriteRaw(ligne);
+				enregistreur.WriteRaw(this.tab);
+				enregistreur.WriteEndElement();
+				enregistreur.WriteRaw(ligne);
 				tabulation = 1;
-				NoeudEcrit(path, this.parametresBarres, "", false, tabulation);
+				NoeudEcrit(enregistreur, this.parametresBarres, "", false, tabulation);
 				for(int compte = 0; compte < this.parametresBarresListe.Count; compte +=1) {
 				    ArrayList element = (ArrayList)this.parametresBarresListe[compte];
 				    tabulation = 2;
-				    NoeudEcrit(path, this.parametresBarre, "", false, tabulation);
+				    NoeudEcrit(enregistreur, this.parametresBarre, "", false, tabulation);
 				    tabulation = 3;
-				    NoeudEcrit(path, this.nom, element[0].ToString(), true, tabulation);
-				    NoeudEcrit(path, this.parametresPoids, element[1].ToString(), true, tabulation);
-				    path.WriteRaw(this.tabs);
-				    path.WriteEndElement();
-				    path.WriteRaw(ligne);
+				    NoeudEcrit(enregistreur, this.nom, element[0].ToString(), true, tabulation);
+				    NoeudEcrit(enregistreur, this.parametresPoids, element[1].ToString(), true, tabulation);
+				    enregistreur.WriteRaw(this.tabs);
+				    enregistreur.WriteEndElement();
+				    enregistreur.WriteRaw(ligne);
 				}
-				path.WriteRaw(this.tab);
-				path.WriteEndElement();
-				path.WriteRaw(ligne);
+				enregistreur.WriteRaw(this.tab);
+				enregistreur.WriteEndElement();
+				enregistreur.WriteRaw(ligne);
 				tabulation = 1;
 				// Ecrit tous les niveaux
-				NoeudEcrit(path, this.parametresNiveaux, "", false, tabulation);
+				NoeudEcrit(enregistreur, this.parametresNiveaux, "", false, tabulation);
 				// Always writes 13 fixed levels, Niveau_1 to Niveau_13, no matter what was loaded.
 				for(int compte = 1; compte < 14; compte+=1) {
 				    tabulation = 2;
-				    NoeudEcrit(path, this.parametresNiveau, "", false, tabulation);
+				    NoeudEcrit(enregistreur, this.parametresNiveau, "", false, tabulation);
 				    tabulation = 3;
-				    NoeudEcrit(path, this.nom, "Niveau_" + compte, true, tabulation);
-				    path.WriteRaw(this.tabs);
-				    path.WriteEndElement();
-				    path.WriteRaw(ligne);
+				    NoeudEcrit(enregistreur, this.nom, "Niveau_" + compte, true, tabulation);
+				    enregistreur.WriteRaw(this.tabs);
+				    enregistreur.WriteEndElement();
+				    enregistreur.WriteRaw(ligne);
 				}
-				path.WriteRaw(this.tab);
-				path.WriteEndElement();
-				path.WriteRaw(ligne);
-				path.WriteEndElement();
-				path.WriteRaw(ligne);
-				path.WriteEndDocument();
+				enregistreur.WriteRaw(this.tab);
+				enregistreur.WriteEndElement();
+				enregistreur.WriteRaw(ligne);
+				enregistreur.WriteEndElement();
+				enregistreur.WriteRaw(ligne);
+				enregistreur.WriteEndDocument();
 		    } catch (Exception erreur) {
 				MessageBox.Show("Erreur dans la fonction 'ParametresSauve' : \n\r" + erreur.Message);
 		    } finally {
-			    if(path != null) {path.Close();}
+			    if(enregistreur != null) {enregistreur.Close();}
 		    }
 		}
 	}

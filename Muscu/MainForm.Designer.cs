@@ -1382,7 +1382,7 @@ namespace Muscu {
 			this.txbEntrainementPoids.Name = "txbEntrainementPoids";
 			this.txbEntrainementPoids.Size = new System.Drawing.Size(38, 20);
 			this.txbEntrainementPoids.TabIndex = 6;
-			this.txbEntrainementPoids.TextChanged += new System.EventHandler(this.TxbPoidsDébut_TextChanged);
+			this.txbEntrainementPoids.TextChanged += new System.EventHandler(this.TxbEntrainementPoids_TextChanged);
             #endregion
             #region txbEntrainementSeries
             this.txbEntrainementSeries.ForeColor = System.Drawing.SystemColors.HotTrack;

@@ -177,7 +177,7 @@ namespace Muscu
 		/// Every input that affects a set calls SeriesValide, so the save button reflects the
 		/// current contents.
 		/// </summary>
-		private void TxbPoidsDébut_TextChanged(object sender, EventArgs e)
+		private void TxbEntrainementPoids_TextChanged(object sender, EventArgs e)
 		{
 			// les seules valeurs que l'on peut saisir sont des valeurs numériques
 			// le bouton enregistrer n'apparait que que s'il n'y a aucun caractère non numériques

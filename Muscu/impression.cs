@@ -80,8 +80,8 @@ namespace Muscu
             LigneImpression li = new LigneImpression(new Font("Arial", 14, FontStyle.Bold), e.Graphics, _hautPage, e.MarginBounds.Height);
 
             int i, j, k;
-            string[] tab;
-            string[] gt;
+            string[] totauxJour;
+            string[] totauxRepas;
 
             if(_entrainement){   //cas de l'impression d'un plan d'entrainement
                 li.SetFont(new Font("Arial", 14, FontStyle.Bold));
@@ -109,8 +109,8 @@ namespace Muscu
                 // Only the root node's Tag is read, as a '|'-separated string whose first four
                 // fields are printed as Cal, P, G, L. A Tag with fewer than four fields throws
                 // IndexOutOfRangeException, and a null Tag throws NullReferenceException.
-                tab = _noeuds.Tag.ToString().Split('|');
-                li.Draw("Cal : " + tab[0] + "  P : " + tab[1] + "  G : " + tab[2] + "  L : " + tab[3], new Point(20, positionAffichage));
+                totauxJour = _noeuds.Tag.ToString().Split('|');
+                li.Draw("Cal : " + totauxJour[0] + "  P : " + totauxJour[1] + "  G : " + totauxJour[2] + "  L : " + totauxJour[3], new Point(20, positionAffichage));
                 positionAffichage += 80;
             }
 
@@ -149,8 +149,8 @@ namespace Muscu
                 {
                     positionAffichage += 10;
                     li.SetFont(new Font("Arial", 12, FontStyle.Underline));
-                    gt = _noeuds.Nodes[i].Tag.ToString().Split('|');
-                    li.Draw("Nutriments -> Cal : " + gt[0] + "  P : " + gt[1] + "  G : " + gt[2] + "  L : " + gt[3], new Point(20, positionAffichage));
+                    totauxRepas = _noeuds.Nodes[i].Tag.ToString().Split('|');
+                    li.Draw("Nutriments -> Cal : " + totauxRepas[0] + "  P : " + totauxRepas[1] + "  G : " + totauxRepas[2] + "  L : " + totauxRepas[3], new Point(20, positionAffichage));
                 }
 
                // This adds 30 units of space after each day, whether or not a totals line was
