@@ -229,7 +229,6 @@ namespace Muscu
 		/// </summary>
 		void entrainementArbreEcrit(MainForm feuille, TreeNodeCollection noeudsCollection, StreamWriter enregistreur)
 		{
-			int exerciceIndexTotal = -1;
 			for (int compteur = 0; compteur < noeudsCollection.Count; compteur++)
 			{
 				TreeNode noeud = noeudsCollection[compteur];
@@ -257,7 +256,6 @@ namespace Muscu
 				{
 					if (noeud.ImageIndex == 0)
 					{
-						exerciceIndexTotal ++;
 						if (compteur == 0)
 						{
 							enregistreur.WriteLine(tabs + tabs + tabs + tabs + tabs + "<tr>");

@@ -186,7 +186,6 @@ namespace Muscu
 		    ArrayList alimentElements = new ArrayList();
 		    cible.Items.Clear();
 		    for (int compte=0;compte<this.nutritionAlimentsListe.Count;compte+=1) {
-			alimentElements = null;
 			alimentElements = (ArrayList)this.nutritionAlimentsListe[compte];
 			if(alimentElements[1].ToString() == categorie) {
 				cible.Items.Add(alimentElements[0].ToString());
@@ -453,18 +452,18 @@ namespace Muscu
 				dialogue.FileName = "";
 			} else {
 			    switch(type) {
-				case 1:
+				case typeEntrainementLocal:
 				    dialogue.DefaultExt = ".ent";
 				    dialogue.InitialDirectory = AppDomain.CurrentDomain.BaseDirectory + "entrainements\\";
 				    // The date dots are stripped so they do not add extra dots before the
 				    // extension.
 				    dialogue.FileName = EntrainementNom(feuille.trvEntrainementListe) + " du " + feuille.txbEntrainementDate.Text.Replace(".", "");
 				    break;
-				case 3:
+				case typePocketLocal:
 				    dialogue.InitialDirectory = feuille.txbPocketChemin.Text;
 				    dialogue.FileName = "Test.syn";
 				    break;
-				case 2:
+				case typeRepasLocal:
 				    dialogue.DefaultExt = ".rep";
 				    dialogue.InitialDirectory = AppDomain.CurrentDomain.BaseDirectory + "repas\\";
 				    dialogue.FileName = "Menu du " + feuille.txbRepasDate.Text;
@@ -472,7 +471,7 @@ namespace Muscu
 			    }
 			}
 
-			if(dialogue.ShowDialog().ToString().ToUpper() == "OK") {
+			if(dialogue.ShowDialog() == DialogResult.OK) {
 				chemin = dialogue.FileName;
 				// If the file name has more than one dot, the first dot is removed so only the
 				// extension dot remains. Example: "Dos du 12.03.xx.ent" becomes "Dos du
@@ -923,7 +922,7 @@ namespace Muscu
 		    // to the Tag. A pause is added after them as "-pause", the form NoeudsSauve splits.
 		    if(propriete == this.entrainementReps || propriete == this.nom) {
 			noeud.Text = valeur;
-		    } else if(propriete == this.entrainementCible || propriete == this.menuNutriments || propriete == this.entrainementCible || propriete == this.entrainementPrevision) {
+		    } else if(propriete == this.entrainementCible || propriete == this.menuNutriments || propriete == this.entrainementPrevision) {
 			noeud.Tag = valeur;
 		    } else if(propriete == this.entrainementPause) {
 			noeud.Tag = noeud.Tag + "-" + valeur;
