@@ -77,10 +77,10 @@ namespace MuscuPocket
 
             trvExercices.Tag = "";
             // Only files with the .ent extension in this folder are considered.
-            string spath = "\\My Documents\\MuscuPocket";
+            string chemin = "\\My Documents\\MuscuPocket";
             // Any file is kept as a fallback; the loop stops early only on a name containing
             // today's date, so with no match the last file listed is used.
-            foreach (string fic in Directory.GetFiles(spath, "*.ent"))
+            foreach (string fic in Directory.GetFiles(chemin, "*.ent"))
             {
                 fichier = fic;
                 if (fic.IndexOf(DateTime.Now.Date.ToString("dd MMMM yyyy"))!=-1)
@@ -121,11 +121,11 @@ namespace MuscuPocket
             }
             if (noeud.Tag.ToString().IndexOf('-') != -1)
             {
-                string[] maRegle = noeud.Tag.ToString().Split('-');
-                if (maRegle[1] != "")
+                string[] parties = noeud.Tag.ToString().Split('-');
+                if (parties[1] != "")
                 {
-                    lblPause.Text = maRegle[1];
-                    tempsPause = int.Parse(maRegle[1]);
+                    lblPause.Text = parties[1];
+                    tempsPause = int.Parse(parties[1]);
                 }
             }
             else
@@ -303,9 +303,9 @@ namespace MuscuPocket
                                 int count = reader.AttributeCount;
                                 if (count > 0)
                                 {
-                                    for (int resteAttributs = 0; resteAttributs < count; resteAttributs++)
+                                    for (int compteur = 0; compteur < count; compteur++)
                                     {
-                                        reader.MoveToAttribute(resteAttributs);
+                                        reader.MoveToAttribute(compteur);
                                         attributCharge(nouveauNoeud, reader.Name, reader.Value);
 
                                     }
@@ -460,19 +460,19 @@ namespace MuscuPocket
                             monXmlTextWriter.WriteRaw(tabs + tabs);
                             monXmlTextWriter.WriteStartElement(entrainementSerie);
                             monXmlTextWriter.WriteAttributeString(entrainementReps, niveau3.Text);
-                            string decompose;
+                            string cible;
                             // Only the target part of "target-pause" is saved as cible; the pause
                             // is not written back.
                             if (niveau3.Tag.ToString().IndexOf('-') != -1)
                             {
-                                string[] maRegle = niveau3.Tag.ToString().Split('-');
-                                decompose = maRegle[0];
+                                string[] parties = niveau3.Tag.ToString().Split('-');
+                                cible = parties[0];
                             }
                             else
                             {
-                                decompose = niveau3.Tag.ToString();
+                                cible = niveau3.Tag.ToString();
                             }
-                            monXmlTextWriter.WriteAttributeString(entrainementCible, decompose);
+                            monXmlTextWriter.WriteAttributeString(entrainementCible, cible);
                             monXmlTextWriter.WriteEndElement();
                             monXmlTextWriter.WriteRaw(ligne);
                         }
